@@ -98,10 +98,10 @@ namespace IS_Lib
 		/// <returns></returns>
 		public static string VratString(byte[] str)
 		{
-			// Encoding.ASCII replaces every byte above 0x7F with '?', so codes 127–158 never reach
-			// the switch through this overload; only 127 survives. Trimming zeros at both ends
-			// also drops leading padding. A zero inside the text still ends the loop early.
-			return VratString(Encoding.ASCII.GetString(str).Trim('\x00'));
+			// Latin-1 keeps each byte as its own code, so the device codes 127–158 reach the
+			// switch. Trimming zeros at both ends also drops leading padding. A zero inside the
+			// text still ends the loop early.
+			return VratString(Encoding.GetEncoding("ISO-8859-1").GetString(str).Trim('\x00'));
 		}
 
 		//--------------------\/

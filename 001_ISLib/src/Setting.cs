@@ -102,7 +102,7 @@ namespace IS_Lib
 		public Units.PrepocetNaZakladni ZakladniJednotka()
 		{
 			// The shifted value is scaled to the base unit. Example: 10 with unit 7 (mA) gives
-			// about 0.01 with unit 5 (V).
+			// about 0.01 with unit 8 (A).
 			return Units.PrepocitejHodnotuNaZakladniJednotku(this.Value.Vrat, Unit_ID);
 		}
 		//---------------

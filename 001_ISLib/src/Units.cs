@@ -92,11 +92,9 @@ namespace IS_Lib
 			{
 				case 2: ex = 3; zakladni = 1; break;	// kOhm -> Ohm
 				case 3: ex = 6; zakladni = 1; break;	// MOhm -> Ohm
-				case 4: ex = -3; zakladni = 1; break;	// mV -> V
+				case 4: ex = -3; zakladni = 5; break;	// mV -> V
 				case 6: ex = 3; zakladni = 5; break;	// kV -> V 
-				// mA converts to id 5 (V), not id 8 (A) as the μA case below does. The base id
-				// comes straight from this table.
-				case 7: ex = -3; zakladni = 5; break;	// mA -> A
+				case 7: ex = -3; zakladni = 8; break;	// mA -> A
 				case 9: ex = 3; zakladni = 8; break;	// kA -> A
 				case 10: ex = -3; zakladni = 11; break;	// mW -> W
 				case 12: ex = 3; zakladni = 11; break;	// kW -> W
