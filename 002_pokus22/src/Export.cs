@@ -1,4 +1,4 @@
-using jazyky;
+using static pokus22.jazyky;
 using System;
 using System.Windows.Forms;
 using WinForm_GUI_Komponenty.Komponenty;
@@ -47,7 +47,7 @@ namespace pokus22
             {
                 string text, nadpis;
                 // Both branches load the same message keys and build the same box.
-                if (Jazyky.vybrany_jazyk == Jazyky.tento_jazyk.cestina)
+                if (vybrany_jazyk == Jazyky.cestina)
                 {
                     text = ZmenaJazyka.vratJedenText("Mess_GenChybyUser", "Mess");
                     nadpis = ZmenaJazyka.vratJedenText("Mess_GenChybyUserName", "Mess");

@@ -112,9 +112,7 @@ namespace pokus22.Globalni_Pom_Tridy
                 .Select(i => start * Math.Pow(pomer, i / delitel))
                 .ToList();
 
-            // The last computed node already equals end, so the list holds count+1 items with end
-            // repeated. For example, 1, 100, 3 gives 1, 10, 100, 100.
-            nodes.Add(end);
+            // The last computed node already equals end. For example, 1, 100, 3 gives 1, 10, 100.
             return nodes;
         }
         /// <summary>

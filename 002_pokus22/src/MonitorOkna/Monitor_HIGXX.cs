@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using WinForm_GUI_Komponenty.Konstanty;
+using static WinForm_GUI_Komponenty.Konstanty;
 using pokus22.Globalni_Pom_Tridy;
 
 namespace pokus22.MonitorOkna

@@ -123,10 +123,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
         public void start_kom()
         {
             Vlakno = new Thread(new ThreadStart(komunikacni_smycka));
-            Vlakno.Start();
-            // The flag is set after Start, so the loop's while check can run before it is true and
-            // end the thread at once.
+            // The flag is set before Start, so the loop's first while check finds it true.
             GALNOREL8_IN_Par.vlaknoKomBezi = true;
+            Vlakno.Start();
         }
 
         public void Proved_Ulozeni_do_EEPROM()
@@ -245,19 +244,18 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                 // example "v1.3". Any parse failure is treated as a version error.
                                 int verMajor = Convert.ToInt32(substringsVer[0].Split('v')[1]);
                                 int verMinor = Convert.ToInt32(substringsVer[1]);
-                                // The check passes only when major >= 1 and minor >= 3. Minor is
-                                // tested on its own, so "v2.0" is rejected.
+                                // The check passes for major > 1, or major 1 with minor >= 3, so
+                                // "v2.0" is accepted and "v1.2" is not.
                                 if (verMajor >= 1)
                                 {
-                                    if (verMinor >= 3)
+                                    if (verMajor > 1 || verMinor >= 3)
                                     {
                                         dalsiKrok(GALNOREL8_IN_Par.krok_algo.vycti_pocetVstupu);
                                     }
                                     else
                                     {
-                                        // The error keys are written to vysledek.chyba.
-                                        // ChybaKomunikace switches on _status, though, so these
-                                        // keys do not pick its message.
+                                        // The error keys are written to vysledek.chyba, which
+                                        // ChybaKomunikace switches on to pick its message.
                                         vysledek.chyba = "ChybaVerze";
                                         ChybaKomunikace();
                                     }
@@ -994,13 +992,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                     ChybaKomunikace();
                                     break;
                                 }
-                                // The result is set on a copy, and pom is not written back to
-                                // vstup. setting_new and setting_new_done therefore stay unchanged
-                                // in the list.
+                                // The result is set on a copy that is written back to vstup with
+                                // setting_new cleared, so the next save of this input is accepted.
                                 lock (vstup)
                                 {
                                     IN pom = new IN();
                                     pom = vstup[i];
+                                    pom.setting_new = false;
                                     if (answ_fail == 0)
                                     {
                                         pom.setting_new_done = true;
@@ -1013,6 +1011,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                     {
                                         pom.setting_new_done = false;
                                     }
+                                    vstup[i] = pom;
                                 }
 
 
@@ -1208,15 +1207,15 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
 
         /// <summary>
-        /// The message is chosen from _status, not from vysledek.chyba. Any status outside the
-        /// listed keys, including the module's own English error strings and null, shows the
+        /// The message is chosen from the error key in vysledek.chyba. Any other key, including
+        /// the empty one left by a step that sets none, shows the
         /// "Vypadek" text and sends the machine back to waiting for a new start. A listed key
         /// retries from identifikace instead.
         /// </summary>
         private void ChybaKomunikace()
         {
             bool poz_reset = false;
-            switch (_status)
+            switch (vysledek.chyba)
             {
                 case "Chyba_VyctiStavVstupu":
                     GALNOREL8_IN_Par.Chyba_text = ZmenaJazyka.vratJedenText("Chyba_VyctiStavVstupu", "GALNOREL-8IN");

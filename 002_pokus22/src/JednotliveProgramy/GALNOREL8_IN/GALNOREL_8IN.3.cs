@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using WinForm_GUI_Komponenty;
 using WinForm_GUI_Komponenty.Komponenty;
 using System.IO.Ports;
-using WinForm_GUI_Komponenty.Support;
-using WKH;
 using DRABETIX_GUI;
 using static DRABETIX_GUI.Drabetix_button2_;
 using static pokus22.JednotliveProgramy.GALNOREL8_IN.GALNOREL8_IN_Kom;

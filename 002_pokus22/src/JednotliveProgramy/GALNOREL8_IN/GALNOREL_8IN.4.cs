@@ -4,10 +4,7 @@ using System;
 using System.Diagnostics.Tracing;
 using System.Windows.Forms;
 using DRABETIX_GUI;
-using DRABETIX_Tisk;
-using pokus22.Cislosloupce;
 using pokus22.JednotliveProgramy.GALNOREL8_IN;
-using pokus22.JednotliveProgramy.GALNOREL8_OUT;
 using WinForm_GUI_Komponenty;
 using WinForm_GUI_Komponenty.Komponenty;
 

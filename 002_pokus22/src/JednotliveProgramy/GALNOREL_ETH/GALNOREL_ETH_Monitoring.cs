@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing.Text;
 using pokus22.JednotliveProgramy.ISOLGUARD_Monitor;
 using WinForm_GUI_Komponenty;
-using pokus22.WindowsForm.GUI_Komponents_Sablony;
 using WinForm_GUI_Komponenty.Komponenty;
 
 namespace pokus22.JednotliveProgramy.GALNOREL_ETH

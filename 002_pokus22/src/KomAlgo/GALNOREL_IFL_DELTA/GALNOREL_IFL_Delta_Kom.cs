@@ -38,12 +38,12 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
         /// </summary>        
         public void start_kom()
         {
-            // The step is set before the thread starts, so the first pass of the loop already sees
-            // cekej_na_zahajeni and a new, empty result.
+            // The step and the running flag are set before the thread starts, so the first pass of
+            // the loop already sees cekej_na_zahajeni, a new, empty result and the flag set.
             Vlakno = new Thread(new ThreadStart(komunikacni_smycka));
             dalsiKrok(GALNOREL_IFL_DELTA_Par.krok_algo.cekej_na_zahajeni);
+            GALNOREL_IFL_DELTA_Par.vlaknoKomBezi = true;
             Vlakno.Start();
-            GALNOREL_IFL_DELTA_Par.vlaknoKomBezi = true;       
         }
         /// <summary>
         /// Metoda komunikacni_smycka chodu programu
@@ -787,6 +787,8 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             if (R_IFL_rezim.NazevReg == "R_IFL_rezim")
                             {
                                 string d = R_IFL_rezim.NazevReg;
+                                vys.vysledek = false;
+                                vys.hotovo = false;
                                 break;
                             }
                             else
@@ -840,6 +842,8 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             if (R_IFL_Ifinis.NazevReg == "R_IFL_Ifinis")
                             {
                                 string d = R_IFL_Ifinis.NazevReg;
+                                vys.vysledek = false;
+                                vys.hotovo = false;
                                 break;
                             }
                             else
@@ -879,6 +883,8 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             if (R_IFL_IFault.NazevReg == "R_IFL_IFault")
                             {
                                 string d = R_IFL_IFault.NazevReg;
+                                vys.vysledek = false;
+                                vys.hotovo = false;
                                 break;
                             }
                             else
@@ -1028,7 +1034,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                     // through its own result. The caller keeps retrying until its attempts run
                     // out.
                     result v = new result();
-                    v.chyba = "Neznámé_zarizeni";
+                    v.chyba = "Nezname_Zarizeni";
                     vyhodnotChybu(v);
                 }
 
