@@ -46,7 +46,7 @@ namespace pokus22
             this.bt_8IN.BorderColor = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.bt_8IN.Location = new System.Drawing.Point(10, 8);
             this.bt_8IN.Name = "bt_8IN";
-            this.bt_8IN.Size = new System.Drawing.Size(180, 34);
+            this.bt_8IN.Size = new System.Drawing.Size(200, 34);
             this.bt_8IN.Click += new System.EventHandler(this.bt_8IN_Click);
             // 
             // bt_IFL
@@ -54,9 +54,9 @@ namespace pokus22
             this.bt_IFL.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.bt_IFL.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
             this.bt_IFL.BorderColor = WinForm_GUI_Komponenty.Konstanty.oranzova;
-            this.bt_IFL.Location = new System.Drawing.Point(200, 8);
+            this.bt_IFL.Location = new System.Drawing.Point(220, 8);
             this.bt_IFL.Name = "bt_IFL";
-            this.bt_IFL.Size = new System.Drawing.Size(200, 34);
+            this.bt_IFL.Size = new System.Drawing.Size(240, 34);
             this.bt_IFL.Click += new System.EventHandler(this.bt_IFL_Click);
             // 
             // bt_Nastaveni
@@ -64,9 +64,9 @@ namespace pokus22
             this.bt_Nastaveni.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.bt_Nastaveni.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
             this.bt_Nastaveni.BorderColor = WinForm_GUI_Komponenty.Konstanty.oranzova;
-            this.bt_Nastaveni.Location = new System.Drawing.Point(410, 8);
+            this.bt_Nastaveni.Location = new System.Drawing.Point(470, 8);
             this.bt_Nastaveni.Name = "bt_Nastaveni";
-            this.bt_Nastaveni.Size = new System.Drawing.Size(130, 34);
+            this.bt_Nastaveni.Size = new System.Drawing.Size(150, 34);
             this.bt_Nastaveni.Click += new System.EventHandler(this.bt_Nastaveni_Click);
             // 
             // bt_Info
@@ -74,9 +74,9 @@ namespace pokus22
             this.bt_Info.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.bt_Info.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
             this.bt_Info.BorderColor = WinForm_GUI_Komponenty.Konstanty.oranzova;
-            this.bt_Info.Location = new System.Drawing.Point(550, 8);
+            this.bt_Info.Location = new System.Drawing.Point(630, 8);
             this.bt_Info.Name = "bt_Info";
-            this.bt_Info.Size = new System.Drawing.Size(130, 34);
+            this.bt_Info.Size = new System.Drawing.Size(150, 34);
             this.bt_Info.Click += new System.EventHandler(this.bt_Info_Click);
             // 
             // bt_CZ
