@@ -5,6 +5,8 @@ using System.IO;
 using Select.HtmlToPdf;
 using DRABETIX_GUI;
 using WinForm_GUI_Komponenty;
+using KomAlgo.GALNOREL_IFL_DELTA;
+using pokus22.JednotliveProgramy.GALNOREL8_IN;
 
 namespace pokus22
 {
@@ -13,6 +15,107 @@ namespace pokus22
         public static bool generuj_novy_soubor { get; set;}
         public static string cesta_k_souboru { get; set; }
         public static string chyba { get; set; }
+    }
+
+    /// <summary>
+    /// Writes the protocol of the connected device as a PDF. The communication threads call it
+    /// with the device's identity, the program's name and the chosen file. Texts come from the
+    /// dictionary window "Protokol", so they follow GlobalProm.jazykProtokolu. A failure is left
+    /// in reference_PDF_Protkol.chyba; success clears it.
+    /// </summary>
+    public class Export_PDF
+    {
+        public void exportPDF(string ident, string program, string path)
+        {
+            try
+            {
+                var html = new System.Text.StringBuilder("<html><body>");
+                var info = new List<string[]> { new[] { T("Ident"), ident } };
+                var vstupy = new List<string[]>();
+                string zarizeni;
+                if (program == "GALNOREL8-IN Setter")
+                {
+                    zarizeni = "GALNOREL-8IN";
+                    info.Add(new[] { T("SerNum"), GALNOREL8_IN_Par.SerNum });
+                    info.Add(new[] { T("Misto"), GALNOREL8_IN_Par.readPlace });
+                    info.Add(new[] { T("VerSW"), GALNOREL8_IN_Par.verSW });
+                    info.Add(new[] { T("VerFW"), GALNOREL8_IN_Par.verFW });
+                    info.Add(new[] { T("Adr485"), GALNOREL8_IN_Par.infoIsol.adr_485 });
+                    info.Add(new[] { T("PocetZapisu"), GALNOREL8_IN_Par.PocetZapisu });
+                    vstupy.Add(new[] { T("Vstup"), T("Stav"), T("PoruchaPri"), T("Kvitace"), T("Signalizace"), T("Zobrazeni"), T("TextOK"), T("TextFA") });
+                    // The values are read as GALNOREL_8IN shows them: state 0 closed, 1 opened;
+                    // fault when 1 closed, 0 opened; -1 (not read yet) as "--".
+                    foreach (GALNOREL8_IN_Kom.IN v in GALNOREL8_IN_Par.vstupy ?? new List<GALNOREL8_IN_Kom.IN>())
+                    {
+                        vstupy.Add(new[] {
+                            "IN " + v.id,
+                            v.sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED ? T("Sepnuto") : v.sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED ? T("Rozepnuto") : "--",
+                            v.fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED ? T("Sepnuto") : v.fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED ? T("Rozepnuto") : "--",
+                            v.fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE ? T("Rucni") : T("Auto"),
+                            (v.fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED ? T("Cervena") : T("Zluta"))
+                                + (v.fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON ? " + " + T("Zvuk") : ""),
+                            v.display == GALNOREL8_IN_Kom.DI_OK ? T("JenOK") : v.display == GALNOREL8_IN_Kom.DI_FAULT ? T("JenFA") : v.display == GALNOREL8_IN_Kom.DI_NO ? T("Nikdy") : T("Vzdy"),
+                            v.msg_ok,
+                            v.msg_fault });
+                    }
+                }
+                else if (program == "GALNOREL-IFL DELTA SetUp")
+                {
+                    zarizeni = "GALNOREL-IFL DELTA";
+                    info.Add(new[] { T("SerNum"), GALNOREL_IFL_DELTA_Par.SerNum });
+                    info.Add(new[] { T("Adr485"), GALNOREL_IFL_DELTA_Par.adrIFLS });
+                    info.Add(new[] { T("VerSW"), GALNOREL_IFL_DELTA_Par.verSW });
+                    info.Add(new[] { T("VerFW"), GALNOREL_IFL_DELTA_Par.verFW });
+                    vstupy.Add(new[] { T("Vstup"), T("Nazev"), T("Stav") });
+                    foreach (IFL_Delta_Vstup v in GALNOREL_IFL_DELTA_Par.vstupy)
+                    {
+                        vstupy.Add(new[] { v.nazevVstupu, v.nazev,
+                            v.state == IFL_Delta_Vstup.stav.vseOK ? T("VseOK") : v.state == IFL_Delta_Vstup.stav.chyba ? T("Porucha") : T("Nepripojeno") });
+                    }
+                }
+                else
+                {
+                    throw new ArgumentException("Unknown program: " + program);
+                }
+
+                html.Append("<h1>" + H(T("Nadpis") + " " + zarizeni) + "</h1>");
+                html.Append("<p>" + H(T("Datum") + ": " + DateTime.Now.ToString("yyyy-MM-dd HH:mm")) + "</p>");
+                html.Append("<p>" + H(T("Provedl") + ": " + GlobalProm.provedl) + "</p>");
+                html.Append("<h2>" + H(T("InfoZarizeni")) + "</h2>");
+                Tabulka(html, info, false);
+                html.Append("<h2>" + H(T("Vstupy")) + "</h2>");
+                Tabulka(html, vstupy, true);
+                html.Append("</body></html>");
+
+                var doc = new HtmlToPdf().ConvertHtmlString(html.ToString());
+                doc.Save(path);
+                doc.Close();
+                reference_PDF_Protkol.chyba = "";
+            }
+            catch (Exception err)
+            {
+                reference_PDF_Protkol.chyba = err.Message;
+            }
+        }
+
+        private static string T(string klic) => ZmenaJazyka.vratJedenText(klic, "Protokol");
+
+        private static string H(string text) => System.Net.WebUtility.HtmlEncode(text ?? "--");
+
+        // One table; with zahlavi the first row is the header.
+        private static void Tabulka(System.Text.StringBuilder html, List<string[]> radky, bool zahlavi)
+        {
+            html.Append("<table>");
+            for (int i = 0; i < radky.Count; i++)
+            {
+                string b = zahlavi && i == 0 ? "th" : "td";
+                html.Append("<tr>");
+                foreach (string s in radky[i])
+                    html.Append("<" + b + ">" + H(s) + "</" + b + ">");
+                html.Append("</tr>");
+            }
+            html.Append("</table>");
+        }
     }
 
     public class GlobalProm
