@@ -40,6 +40,10 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             this.bt_IFL_Export = new DRABETIX_GUI.Drabetix_button2_();
             this.p_Vstupy = new DRABETIX_GUI.DrabetixPanelH();
             this.lVstupy = new DRABETIX_GUI.DrabetixLabelNadpis();
+            this.lHdrStav = new System.Windows.Forms.Label();
+            this.lHdrVstup = new System.Windows.Forms.Label();
+            this.lHdrNazev = new System.Windows.Forms.Label();
+            this.lHdrZmena = new System.Windows.Forms.Label();
             this.in_stat1 = new WinForm_GUI_Komponenty.Komponenty.Drabetix_Stat();
             this.lIN1 = new DRABETIX_GUI.DrabetixLabelNadpis();
             this.lNazev1 = new DRABETIX_GUI.DrabetixLabelNadpis();
@@ -256,6 +260,10 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // p_Vstupy
             // 
             this.p_Vstupy.Controls.Add(this.lVstupy);
+            this.p_Vstupy.Controls.Add(this.lHdrStav);
+            this.p_Vstupy.Controls.Add(this.lHdrVstup);
+            this.p_Vstupy.Controls.Add(this.lHdrNazev);
+            this.p_Vstupy.Controls.Add(this.lHdrZmena);
             this.p_Vstupy.Controls.Add(this.in_stat1);
             this.p_Vstupy.Controls.Add(this.lIN1);
             this.p_Vstupy.Controls.Add(this.lNazev1);
@@ -299,16 +307,44 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             this.lVstupy.Name = "lVstupy";
             this.lVstupy.Size = new System.Drawing.Size(500, 24);
             // 
+            // lHdrStav
+            // 
+            this.lHdrStav.AutoSize = false;
+            this.lHdrStav.Location = new System.Drawing.Point(0, 40);
+            this.lHdrStav.Name = "lHdrStav";
+            this.lHdrStav.Size = new System.Drawing.Size(45, 20);
+            // 
+            // lHdrVstup
+            // 
+            this.lHdrVstup.AutoSize = false;
+            this.lHdrVstup.Location = new System.Drawing.Point(45, 40);
+            this.lHdrVstup.Name = "lHdrVstup";
+            this.lHdrVstup.Size = new System.Drawing.Size(60, 20);
+            // 
+            // lHdrNazev
+            // 
+            this.lHdrNazev.AutoSize = false;
+            this.lHdrNazev.Location = new System.Drawing.Point(110, 40);
+            this.lHdrNazev.Name = "lHdrNazev";
+            this.lHdrNazev.Size = new System.Drawing.Size(150, 20);
+            // 
+            // lHdrZmena
+            // 
+            this.lHdrZmena.AutoSize = false;
+            this.lHdrZmena.Location = new System.Drawing.Point(420, 40);
+            this.lHdrZmena.Name = "lHdrZmena";
+            this.lHdrZmena.Size = new System.Drawing.Size(220, 20);
+            // 
             // in_stat1
             // 
-            this.in_stat1.Location = new System.Drawing.Point(10, 48);
+            this.in_stat1.Location = new System.Drawing.Point(10, 68);
             this.in_stat1.Name = "in_stat1";
             this.in_stat1.Size = new System.Drawing.Size(26, 26);
             // 
             // lIN1
             // 
             this.lIN1.AutoSize = false;
-            this.lIN1.Location = new System.Drawing.Point(45, 51);
+            this.lIN1.Location = new System.Drawing.Point(45, 71);
             this.lIN1.Name = "lIN1";
             this.lIN1.Size = new System.Drawing.Size(60, 20);
             this.lIN1.Text = "IN 1";
@@ -316,7 +352,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lNazev1
             // 
             this.lNazev1.AutoSize = false;
-            this.lNazev1.Location = new System.Drawing.Point(110, 51);
+            this.lNazev1.Location = new System.Drawing.Point(110, 71);
             this.lNazev1.Name = "lNazev1";
             this.lNazev1.Size = new System.Drawing.Size(150, 20);
             this.lNazev1.Text = "--";
@@ -324,14 +360,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lMeri1
             // 
             this.lMeri1.AutoSize = false;
-            this.lMeri1.Location = new System.Drawing.Point(265, 51);
+            this.lMeri1.Location = new System.Drawing.Point(265, 71);
             this.lMeri1.Name = "lMeri1";
             this.lMeri1.Size = new System.Drawing.Size(150, 20);
             this.lMeri1.Visible = false;
             // 
             // tb_Nazev1
             // 
-            this.tb_Nazev1.Location = new System.Drawing.Point(420, 45);
+            this.tb_Nazev1.Location = new System.Drawing.Point(420, 65);
             this.tb_Nazev1.Name = "tb_Nazev1";
             this.tb_Nazev1.Size = new System.Drawing.Size(220, 32);
             this.tb_Nazev1.jenZnakyIsol = true;
@@ -339,14 +375,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // 
             // in_stat2
             // 
-            this.in_stat2.Location = new System.Drawing.Point(10, 93);
+            this.in_stat2.Location = new System.Drawing.Point(10, 110);
             this.in_stat2.Name = "in_stat2";
             this.in_stat2.Size = new System.Drawing.Size(26, 26);
             // 
             // lIN2
             // 
             this.lIN2.AutoSize = false;
-            this.lIN2.Location = new System.Drawing.Point(45, 96);
+            this.lIN2.Location = new System.Drawing.Point(45, 113);
             this.lIN2.Name = "lIN2";
             this.lIN2.Size = new System.Drawing.Size(60, 20);
             this.lIN2.Text = "IN 2";
@@ -354,7 +390,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lNazev2
             // 
             this.lNazev2.AutoSize = false;
-            this.lNazev2.Location = new System.Drawing.Point(110, 96);
+            this.lNazev2.Location = new System.Drawing.Point(110, 113);
             this.lNazev2.Name = "lNazev2";
             this.lNazev2.Size = new System.Drawing.Size(150, 20);
             this.lNazev2.Text = "--";
@@ -362,14 +398,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lMeri2
             // 
             this.lMeri2.AutoSize = false;
-            this.lMeri2.Location = new System.Drawing.Point(265, 96);
+            this.lMeri2.Location = new System.Drawing.Point(265, 113);
             this.lMeri2.Name = "lMeri2";
             this.lMeri2.Size = new System.Drawing.Size(150, 20);
             this.lMeri2.Visible = false;
             // 
             // tb_Nazev2
             // 
-            this.tb_Nazev2.Location = new System.Drawing.Point(420, 90);
+            this.tb_Nazev2.Location = new System.Drawing.Point(420, 107);
             this.tb_Nazev2.Name = "tb_Nazev2";
             this.tb_Nazev2.Size = new System.Drawing.Size(220, 32);
             this.tb_Nazev2.jenZnakyIsol = true;
@@ -377,14 +413,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // 
             // in_stat3
             // 
-            this.in_stat3.Location = new System.Drawing.Point(10, 138);
+            this.in_stat3.Location = new System.Drawing.Point(10, 152);
             this.in_stat3.Name = "in_stat3";
             this.in_stat3.Size = new System.Drawing.Size(26, 26);
             // 
             // lIN3
             // 
             this.lIN3.AutoSize = false;
-            this.lIN3.Location = new System.Drawing.Point(45, 141);
+            this.lIN3.Location = new System.Drawing.Point(45, 155);
             this.lIN3.Name = "lIN3";
             this.lIN3.Size = new System.Drawing.Size(60, 20);
             this.lIN3.Text = "IN 3";
@@ -392,7 +428,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lNazev3
             // 
             this.lNazev3.AutoSize = false;
-            this.lNazev3.Location = new System.Drawing.Point(110, 141);
+            this.lNazev3.Location = new System.Drawing.Point(110, 155);
             this.lNazev3.Name = "lNazev3";
             this.lNazev3.Size = new System.Drawing.Size(150, 20);
             this.lNazev3.Text = "--";
@@ -400,14 +436,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lMeri3
             // 
             this.lMeri3.AutoSize = false;
-            this.lMeri3.Location = new System.Drawing.Point(265, 141);
+            this.lMeri3.Location = new System.Drawing.Point(265, 155);
             this.lMeri3.Name = "lMeri3";
             this.lMeri3.Size = new System.Drawing.Size(150, 20);
             this.lMeri3.Visible = false;
             // 
             // tb_Nazev3
             // 
-            this.tb_Nazev3.Location = new System.Drawing.Point(420, 135);
+            this.tb_Nazev3.Location = new System.Drawing.Point(420, 149);
             this.tb_Nazev3.Name = "tb_Nazev3";
             this.tb_Nazev3.Size = new System.Drawing.Size(220, 32);
             this.tb_Nazev3.jenZnakyIsol = true;
@@ -415,14 +451,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // 
             // in_stat4
             // 
-            this.in_stat4.Location = new System.Drawing.Point(10, 183);
+            this.in_stat4.Location = new System.Drawing.Point(10, 194);
             this.in_stat4.Name = "in_stat4";
             this.in_stat4.Size = new System.Drawing.Size(26, 26);
             // 
             // lIN4
             // 
             this.lIN4.AutoSize = false;
-            this.lIN4.Location = new System.Drawing.Point(45, 186);
+            this.lIN4.Location = new System.Drawing.Point(45, 197);
             this.lIN4.Name = "lIN4";
             this.lIN4.Size = new System.Drawing.Size(60, 20);
             this.lIN4.Text = "IN 4";
@@ -430,7 +466,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lNazev4
             // 
             this.lNazev4.AutoSize = false;
-            this.lNazev4.Location = new System.Drawing.Point(110, 186);
+            this.lNazev4.Location = new System.Drawing.Point(110, 197);
             this.lNazev4.Name = "lNazev4";
             this.lNazev4.Size = new System.Drawing.Size(150, 20);
             this.lNazev4.Text = "--";
@@ -438,14 +474,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lMeri4
             // 
             this.lMeri4.AutoSize = false;
-            this.lMeri4.Location = new System.Drawing.Point(265, 186);
+            this.lMeri4.Location = new System.Drawing.Point(265, 197);
             this.lMeri4.Name = "lMeri4";
             this.lMeri4.Size = new System.Drawing.Size(150, 20);
             this.lMeri4.Visible = false;
             // 
             // tb_Nazev4
             // 
-            this.tb_Nazev4.Location = new System.Drawing.Point(420, 180);
+            this.tb_Nazev4.Location = new System.Drawing.Point(420, 191);
             this.tb_Nazev4.Name = "tb_Nazev4";
             this.tb_Nazev4.Size = new System.Drawing.Size(220, 32);
             this.tb_Nazev4.jenZnakyIsol = true;
@@ -453,14 +489,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // 
             // in_stat5
             // 
-            this.in_stat5.Location = new System.Drawing.Point(10, 228);
+            this.in_stat5.Location = new System.Drawing.Point(10, 236);
             this.in_stat5.Name = "in_stat5";
             this.in_stat5.Size = new System.Drawing.Size(26, 26);
             // 
             // lIN5
             // 
             this.lIN5.AutoSize = false;
-            this.lIN5.Location = new System.Drawing.Point(45, 231);
+            this.lIN5.Location = new System.Drawing.Point(45, 239);
             this.lIN5.Name = "lIN5";
             this.lIN5.Size = new System.Drawing.Size(60, 20);
             this.lIN5.Text = "IN 5";
@@ -468,7 +504,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lNazev5
             // 
             this.lNazev5.AutoSize = false;
-            this.lNazev5.Location = new System.Drawing.Point(110, 231);
+            this.lNazev5.Location = new System.Drawing.Point(110, 239);
             this.lNazev5.Name = "lNazev5";
             this.lNazev5.Size = new System.Drawing.Size(150, 20);
             this.lNazev5.Text = "--";
@@ -476,14 +512,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lMeri5
             // 
             this.lMeri5.AutoSize = false;
-            this.lMeri5.Location = new System.Drawing.Point(265, 231);
+            this.lMeri5.Location = new System.Drawing.Point(265, 239);
             this.lMeri5.Name = "lMeri5";
             this.lMeri5.Size = new System.Drawing.Size(150, 20);
             this.lMeri5.Visible = false;
             // 
             // tb_Nazev5
             // 
-            this.tb_Nazev5.Location = new System.Drawing.Point(420, 225);
+            this.tb_Nazev5.Location = new System.Drawing.Point(420, 233);
             this.tb_Nazev5.Name = "tb_Nazev5";
             this.tb_Nazev5.Size = new System.Drawing.Size(220, 32);
             this.tb_Nazev5.jenZnakyIsol = true;
@@ -491,14 +527,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // 
             // in_stat6
             // 
-            this.in_stat6.Location = new System.Drawing.Point(10, 273);
+            this.in_stat6.Location = new System.Drawing.Point(10, 278);
             this.in_stat6.Name = "in_stat6";
             this.in_stat6.Size = new System.Drawing.Size(26, 26);
             // 
             // lIN6
             // 
             this.lIN6.AutoSize = false;
-            this.lIN6.Location = new System.Drawing.Point(45, 276);
+            this.lIN6.Location = new System.Drawing.Point(45, 281);
             this.lIN6.Name = "lIN6";
             this.lIN6.Size = new System.Drawing.Size(60, 20);
             this.lIN6.Text = "IN 6";
@@ -506,7 +542,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lNazev6
             // 
             this.lNazev6.AutoSize = false;
-            this.lNazev6.Location = new System.Drawing.Point(110, 276);
+            this.lNazev6.Location = new System.Drawing.Point(110, 281);
             this.lNazev6.Name = "lNazev6";
             this.lNazev6.Size = new System.Drawing.Size(150, 20);
             this.lNazev6.Text = "--";
@@ -514,14 +550,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // lMeri6
             // 
             this.lMeri6.AutoSize = false;
-            this.lMeri6.Location = new System.Drawing.Point(265, 276);
+            this.lMeri6.Location = new System.Drawing.Point(265, 281);
             this.lMeri6.Name = "lMeri6";
             this.lMeri6.Size = new System.Drawing.Size(150, 20);
             this.lMeri6.Visible = false;
             // 
             // tb_Nazev6
             // 
-            this.tb_Nazev6.Location = new System.Drawing.Point(420, 270);
+            this.tb_Nazev6.Location = new System.Drawing.Point(420, 275);
             this.tb_Nazev6.Name = "tb_Nazev6";
             this.tb_Nazev6.Size = new System.Drawing.Size(220, 32);
             this.tb_Nazev6.jenZnakyIsol = true;
@@ -531,7 +567,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             // 
             this.bt_IFL_Prejmenuj.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.bt_IFL_Prejmenuj.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.bt_IFL_Prejmenuj.Location = new System.Drawing.Point(420, 320);
+            this.bt_IFL_Prejmenuj.Location = new System.Drawing.Point(420, 325);
             this.bt_IFL_Prejmenuj.Name = "bt_IFL_Prejmenuj";
             this.bt_IFL_Prejmenuj.Size = new System.Drawing.Size(220, 34);
             this.bt_IFL_Prejmenuj.Click += new System.EventHandler(this.bt_IFL_Prejmenuj_Click);
@@ -579,6 +615,10 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
         private DRABETIX_GUI.Drabetix_button2_ bt_IFL_Export;
         private DRABETIX_GUI.DrabetixPanelH p_Vstupy;
         private DRABETIX_GUI.DrabetixLabelNadpis lVstupy;
+        private System.Windows.Forms.Label lHdrStav;
+        private System.Windows.Forms.Label lHdrVstup;
+        private System.Windows.Forms.Label lHdrNazev;
+        private System.Windows.Forms.Label lHdrZmena;
         private WinForm_GUI_Komponenty.Komponenty.Drabetix_Stat in_stat1;
         private DRABETIX_GUI.DrabetixLabelNadpis lIN1;
         private DRABETIX_GUI.DrabetixLabelNadpis lNazev1;

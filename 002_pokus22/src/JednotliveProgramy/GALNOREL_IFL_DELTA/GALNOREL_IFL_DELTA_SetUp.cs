@@ -14,6 +14,8 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
         private Label[] lNazevVstupu, lNazev, lMeriSe;
         private Drabetix_Stat[] stat;
         private DrabetixTextBox2[] tbNazev;
+        // Texty stavu komunikace v poradi GALNOREL_IFL_DELTA_Par.state.
+        private static readonly string[] stavy = { "IFL_StateNedef", "IFL_StatePripojeno", "IFL_StateOdpojeno", "IFL_StateCteni", "IFL_StateZapis", "IFL_StateKontrola", "IFL_StateZtraceno" };
 
         public GALNOREL_IFL_DELTA_SetUp()
         {
@@ -25,7 +27,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             tbNazev = new[] { tb_Nazev1, tb_Nazev2, tb_Nazev3, tb_Nazev4, tb_Nazev5, tb_Nazev6 };
 
             GlobalProm.bezici_podprogram = new GlobalProm.podprogram(InfoPGM_IFL_Delta.nazev_Programu);
-            GlobalProm.bezici_podprogram.Name = ZmenaJazyka.vratJedenText("IFL_Title", "GALNOREL_IFL");
+            GlobalProm.bezici_podprogram.Name = ZmenaJazyka.vratJedenText("GALNOREL_IFL_Title", "GALNOREL_IFL");
             GALNOREL_IFL_Delta_Kom = new GALNOREL_IFL_Delta_Kom();
             zmenaJaz();
         }
@@ -40,14 +42,18 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             lInfo.Text = ZmenaJazyka.vratJedenText("IFL_Info", "GALNOREL_IFL");
             lIdent.Text = ZmenaJazyka.vratJedenText("IFL_Ident", "GALNOREL_IFL");
             lSerNum.Text = ZmenaJazyka.vratJedenText("IFL_SerNum", "GALNOREL_IFL");
-            lAdr.Text = ZmenaJazyka.vratJedenText("IFL_Adr", "GALNOREL_IFL");
+            lAdr.Text = ZmenaJazyka.vratJedenText("IFL_Adr485", "GALNOREL_IFL");
             lVerSW.Text = ZmenaJazyka.vratJedenText("IFL_VerSW", "GALNOREL_IFL");
             lVerFW.Text = ZmenaJazyka.vratJedenText("IFL_VerFW", "GALNOREL_IFL");
             lVstupy.Text = ZmenaJazyka.vratJedenText("IFL_Vstupy", "GALNOREL_IFL");
+            lHdrStav.Text = ZmenaJazyka.vratJedenText("IFL_Stav", "GALNOREL_IFL");
+            lHdrVstup.Text = ZmenaJazyka.vratJedenText("IFL_Vstup", "GALNOREL_IFL");
+            lHdrNazev.Text = ZmenaJazyka.vratJedenText("IFL_Nazev", "GALNOREL_IFL");
+            lHdrZmena.Text = ZmenaJazyka.vratJedenText("IFL_ZmenaNazvu", "GALNOREL_IFL");
             foreach (Label l in lMeriSe)
-                l.Text = ZmenaJazyka.vratJedenText("IFL_MeriSe", "GALNOREL_IFL");
+                l.Text = ZmenaJazyka.vratJedenText("IFL_Meri", "GALNOREL_IFL");
             foreach (DrabetixTextBox2 tb in tbNazev)
-                tb.PlaceholderText = ZmenaJazyka.vratJedenText("IFL_NovyNazev", "GALNOREL_IFL");
+                tb.PlaceholderText = ZmenaJazyka.vratJedenText("IFL_NazevPlaceholder", "GALNOREL_IFL");
             bt_IFL_Prejmenuj.text = ZmenaJazyka.vratJedenText("bt_IFL_Prejmenuj", "GALNOREL_IFL");
             bt_IFL_Tovarni.text = ZmenaJazyka.vratJedenText("bt_IFL_Tovarni", "GALNOREL_IFL");
             bt_IFL_Export.text = ZmenaJazyka.vratJedenText("bt_IFL_Export", "GALNOREL_IFL");
@@ -69,7 +75,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             bt_IFL_CONN.Barva_pozadi = pripojeno ? Konstanty.seda : Konstanty.oranzova;
             bt_IFL_Disc.Barva_pozadi = pripojeno ? Konstanty.oranzova : Konstanty.seda;
 
-            lStateConn.Text = ZmenaJazyka.vratJedenText("IFL_Stav_" + GALNOREL_IFL_DELTA_Par.stav_kom, "GALNOREL_IFL");
+            lStateConn.Text = ZmenaJazyka.vratJedenText(stavy[(int)GALNOREL_IFL_DELTA_Par.stav_kom], "GALNOREL_IFL");
             lIdentHod.Text = GALNOREL_IFL_DELTA_Par.Ident;
             lSerNumHod.Text = GALNOREL_IFL_DELTA_Par.SerNum;
             lAdrHod.Text = GALNOREL_IFL_DELTA_Par.adrIFLS;
@@ -100,7 +106,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             if (GALNOREL_IFL_DELTA_Par.jeChyba && GALNOREL_IFL_DELTA_Par.zobrazMess)
             {
                 GALNOREL_IFL_DELTA_Par.zobrazMess = false;
-                new DrabetixMessageBox(GALNOREL_IFL_DELTA_Par.Chyba_text, "GALNOREL-IFL DELTA", DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.warning, DrabetixMessageBox.beep.exclamation, DrabetixMessageBox.barva.oranzova, (DrabetixMessageBox.jazyk)jazyky.vybrany_jazyk).ShowDialog();
+                new DrabetixMessageBox(GALNOREL_IFL_DELTA_Par.Chyba_text, ZmenaJazyka.vratJedenText("IFL_ChybaNadpis", "GALNOREL_IFL"), DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.warning, DrabetixMessageBox.beep.exclamation, DrabetixMessageBox.barva.oranzova, (DrabetixMessageBox.jazyk)jazyky.vybrany_jazyk).ShowDialog();
             }
 
             if (jazyky.pozZmenaJazykaPodProgram)
@@ -126,7 +132,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             }
             else
             {
-                new DrabetixMessageBox(ZmenaJazyka.vratJedenText("IFL_BezPortu", "GALNOREL_IFL"), "GALNOREL-IFL DELTA", DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.info, DrabetixMessageBox.beep.exclamation, DrabetixMessageBox.barva.modra, (DrabetixMessageBox.jazyk)jazyky.vybrany_jazyk).ShowDialog();
+                new DrabetixMessageBox(ZmenaJazyka.vratJedenText("IFL_ChybaNevybranPort", "GALNOREL_IFL"), ZmenaJazyka.vratJedenText("IFL_ChybaNadpis", "GALNOREL_IFL"), DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.info, DrabetixMessageBox.beep.exclamation, DrabetixMessageBox.barva.modra, (DrabetixMessageBox.jazyk)jazyky.vybrany_jazyk).ShowDialog();
             }
         }
 
