@@ -564,7 +564,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN1_bt_Deblock.Location = new System.Drawing.Point(705, 3);
             this.IN1_bt_Deblock.Name = "IN1_bt_Deblock";
             this.IN1_bt_Deblock.Size = new System.Drawing.Size(60, 30);
-            this.IN1_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_DEBLOCK", "GALNOREL-8IN");
+            this.IN1_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN1_bt_Deblock.Click += new System.EventHandler(this.IN1_bt_Deblock_Click);
             // 
             // radekIN2
@@ -651,7 +651,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN2_bt_Deblock.Location = new System.Drawing.Point(705, 3);
             this.IN2_bt_Deblock.Name = "IN2_bt_Deblock";
             this.IN2_bt_Deblock.Size = new System.Drawing.Size(60, 30);
-            this.IN2_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_DEBLOCK", "GALNOREL-8IN");
+            this.IN2_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN2_bt_Deblock.Click += new System.EventHandler(this.IN2_bt_Deblock_Click);
             // 
             // radekIN3
@@ -738,7 +738,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN3_bt_Deblock.Location = new System.Drawing.Point(705, 3);
             this.IN3_bt_Deblock.Name = "IN3_bt_Deblock";
             this.IN3_bt_Deblock.Size = new System.Drawing.Size(60, 30);
-            this.IN3_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_DEBLOCK", "GALNOREL-8IN");
+            this.IN3_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN3_bt_Deblock.Click += new System.EventHandler(this.IN3_bt_Deblock_Click);
             // 
             // radekIN4
@@ -825,7 +825,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN4_bt_Deblock.Location = new System.Drawing.Point(705, 3);
             this.IN4_bt_Deblock.Name = "IN4_bt_Deblock";
             this.IN4_bt_Deblock.Size = new System.Drawing.Size(60, 30);
-            this.IN4_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_DEBLOCK", "GALNOREL-8IN");
+            this.IN4_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN4_bt_Deblock.Click += new System.EventHandler(this.IN4_bt_Deblock_Click);
             // 
             // radekIN5
@@ -912,7 +912,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN5_bt_Deblock.Location = new System.Drawing.Point(705, 3);
             this.IN5_bt_Deblock.Name = "IN5_bt_Deblock";
             this.IN5_bt_Deblock.Size = new System.Drawing.Size(60, 30);
-            this.IN5_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_DEBLOCK", "GALNOREL-8IN");
+            this.IN5_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN5_bt_Deblock.Click += new System.EventHandler(this.IN5_bt_Deblock_Click);
             // 
             // radekIN6
@@ -999,7 +999,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN6_bt_Deblock.Location = new System.Drawing.Point(705, 3);
             this.IN6_bt_Deblock.Name = "IN6_bt_Deblock";
             this.IN6_bt_Deblock.Size = new System.Drawing.Size(60, 30);
-            this.IN6_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_DEBLOCK", "GALNOREL-8IN");
+            this.IN6_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN6_bt_Deblock.Click += new System.EventHandler(this.IN6_bt_Deblock_Click);
             // 
             // radekIN7
@@ -1086,7 +1086,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN7_bt_Deblock.Location = new System.Drawing.Point(705, 3);
             this.IN7_bt_Deblock.Name = "IN7_bt_Deblock";
             this.IN7_bt_Deblock.Size = new System.Drawing.Size(60, 30);
-            this.IN7_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_DEBLOCK", "GALNOREL-8IN");
+            this.IN7_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN7_bt_Deblock.Click += new System.EventHandler(this.IN7_bt_Deblock_Click);
             // 
             // radekIN8
@@ -1173,7 +1173,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN8_bt_Deblock.Location = new System.Drawing.Point(705, 3);
             this.IN8_bt_Deblock.Name = "IN8_bt_Deblock";
             this.IN8_bt_Deblock.Size = new System.Drawing.Size(60, 30);
-            this.IN8_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_DEBLOCK", "GALNOREL-8IN");
+            this.IN8_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN8_bt_Deblock.Click += new System.EventHandler(this.IN8_bt_Deblock_Click);
             // 
             // GALNOREL_8IN_NastaveniVstupu
