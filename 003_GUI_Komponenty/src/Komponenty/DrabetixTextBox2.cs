@@ -10,11 +10,11 @@ namespace WinForm_GUI_Komponenty.Komponenty
     // takze Texts vraci vzdy jen to, co uzivatel napsal
     public class DrabetixTextBox2 : RamecekPrvku
     {
-        private readonly TextBox tb;
+        private readonly TextBox tb = new TextBox { BorderStyle = BorderStyle.None };
         private readonly Label napoveda = new Label { Cursor = Cursors.IBeam };
         private bool jenIsol, jenIsolVelke;
 
-        public string Texts { get => tb.Text; set { tb.Text = value; Zobraz(tb.Focused); } }
+        public string Texts { get => tb.Text; set => tb.Text = value; }
         public string PlaceholderText { get => napoveda.Text; set => napoveda.Text = value; }
         public Color PlaceholderColor { get => napoveda.ForeColor; set => napoveda.ForeColor = value; }
         public int MaxLengthText { get => tb.MaxLength; set { tb.MaxLength = value; Filtruj(); } }
@@ -26,11 +26,9 @@ namespace WinForm_GUI_Komponenty.Komponenty
         // Totez, velkymi pismeny
         public bool jenZnakyIsolVelke { get => jenIsolVelke; set { jenIsolVelke = value; Filtruj(); } }
 
-        public DrabetixTextBox2() : this(new TextBox { BorderStyle = BorderStyle.None }) { }
-
-        private DrabetixTextBox2(TextBox t) : base(t)
+        public DrabetixTextBox2()
         {
-            tb = t;
+            Vloz(tb);
             napoveda.ForeColor = Color.DarkGray;
             napoveda.Click += (s, e) => tb.Focus();
             tb.TextChanged += (s, e) => Filtruj();

@@ -7,7 +7,7 @@ namespace WinForm_GUI_Komponenty.Komponenty
     // Rozbalovaci vyber: ComboBox v ramecku, vlastni sipka v barve IconColor
     public class Drabetix_combobox2_ : RamecekPrvku
     {
-        private readonly ComboBox cmb;
+        private readonly ComboBox cmb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Flat };
         private readonly Label sipka = new Label { Width = 20, Cursor = Cursors.Hand };
         private Color iconColor = Color.Gray;
 
@@ -29,11 +29,9 @@ namespace WinForm_GUI_Komponenty.Komponenty
             set { cmb.Enabled = value; sipka.Enabled = value; sipka.BackColor = value ? cmb.BackColor : SystemColors.Control; }
         }
 
-        public Drabetix_combobox2_() : this(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Flat }) { }
-
-        private Drabetix_combobox2_(ComboBox c) : base(c)
+        public Drabetix_combobox2_()
         {
-            cmb = c;
+            Vloz(cmb);
             cmb.SelectedIndexChanged += (s, e) => OnSelectedIndexChanged?.Invoke(this, e);
             sipka.BackColor = cmb.BackColor;
             sipka.Paint += KresliSipku;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WinForm_GUI_Komponenty;
 
 namespace WinForm_GUI_Komponenty.Komponenty
 {
@@ -19,7 +18,8 @@ namespace WinForm_GUI_Komponenty.Komponenty
         public bool UnderlineStyle { get => underlineStyle; set { underlineStyle = value; PerformLayout(); Invalidate(); } }
         protected int Polomer { get => borderRadius; set { borderRadius = value; Invalidate(); } }
 
-        protected RamecekPrvku(Control vnitrni)
+        // Vlozi vnitrni prvek (volaji konstruktory potomku)
+        protected void Vloz(Control vnitrni)
         {
             ResizeRedraw = true;
             vnitrni.Dock = DockStyle.Fill;
