@@ -414,57 +414,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis1.AutoSize = false;
             this.drabetixLabelNadpis1.Location = new System.Drawing.Point(5, 5);
             this.drabetixLabelNadpis1.Name = "drabetixLabelNadpis1";
-            this.drabetixLabelNadpis1.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis1.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis1.Text = "IN";
             // 
             // lStatus
             // 
             this.lStatus.AutoSize = false;
-            this.lStatus.Location = new System.Drawing.Point(60, 5);
+            this.lStatus.Location = new System.Drawing.Point(50, 5);
             this.lStatus.Name = "lStatus";
-            this.lStatus.Size = new System.Drawing.Size(35, 20);
+            this.lStatus.Size = new System.Drawing.Size(30, 20);
             // 
             // lStav
             // 
             this.lStav.AutoSize = false;
-            this.lStav.Location = new System.Drawing.Point(100, 5);
+            this.lStav.Location = new System.Drawing.Point(88, 5);
             this.lStav.Name = "lStav";
-            this.lStav.Size = new System.Drawing.Size(110, 20);
+            this.lStav.Size = new System.Drawing.Size(125, 20);
             // 
             // lChyba_Kdyz
             // 
             this.lChyba_Kdyz.AutoSize = false;
-            this.lChyba_Kdyz.Location = new System.Drawing.Point(215, 5);
+            this.lChyba_Kdyz.Location = new System.Drawing.Point(218, 5);
             this.lChyba_Kdyz.Name = "lChyba_Kdyz";
-            this.lChyba_Kdyz.Size = new System.Drawing.Size(110, 20);
+            this.lChyba_Kdyz.Size = new System.Drawing.Size(100, 20);
             // 
             // lEndError
             // 
             this.lEndError.AutoSize = false;
-            this.lEndError.Location = new System.Drawing.Point(330, 5);
+            this.lEndError.Location = new System.Drawing.Point(323, 5);
             this.lEndError.Name = "lEndError";
-            this.lEndError.Size = new System.Drawing.Size(110, 20);
+            this.lEndError.Size = new System.Drawing.Size(100, 20);
             // 
             // lSignalizace
             // 
             this.lSignalizace.AutoSize = false;
-            this.lSignalizace.Location = new System.Drawing.Point(445, 5);
+            this.lSignalizace.Location = new System.Drawing.Point(428, 5);
             this.lSignalizace.Name = "lSignalizace";
-            this.lSignalizace.Size = new System.Drawing.Size(150, 20);
+            this.lSignalizace.Size = new System.Drawing.Size(140, 20);
             // 
             // lTestMod
             // 
             this.lTestMod.AutoSize = false;
-            this.lTestMod.Location = new System.Drawing.Point(600, 5);
+            this.lTestMod.Location = new System.Drawing.Point(573, 5);
             this.lTestMod.Name = "lTestMod";
-            this.lTestMod.Size = new System.Drawing.Size(100, 20);
+            this.lTestMod.Size = new System.Drawing.Size(105, 20);
             // 
             // lDeblock
             // 
             this.lDeblock.AutoSize = false;
-            this.lDeblock.Location = new System.Drawing.Point(705, 5);
+            this.lDeblock.Location = new System.Drawing.Point(683, 5);
             this.lDeblock.Name = "lDeblock";
-            this.lDeblock.Size = new System.Drawing.Size(60, 20);
+            this.lDeblock.Size = new System.Drawing.Size(82, 20);
             // 
             // panel1
             // 
@@ -501,57 +501,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis16.AutoSize = false;
             this.drabetixLabelNadpis16.Location = new System.Drawing.Point(5, 8);
             this.drabetixLabelNadpis16.Name = "drabetixLabelNadpis16";
-            this.drabetixLabelNadpis16.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis16.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis16.Text = "IN1";
             this.drabetixLabelNadpis16.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN1_MouseDoubleClick);
             // 
             // in_stat1
             // 
-            this.in_stat1.Location = new System.Drawing.Point(60, 5);
+            this.in_stat1.Location = new System.Drawing.Point(50, 5);
             this.in_stat1.Name = "in_stat1";
             this.in_stat1.Size = new System.Drawing.Size(26, 26);
             // 
             // IN1_State
             // 
             this.IN1_State.AutoSize = false;
-            this.IN1_State.Location = new System.Drawing.Point(100, 8);
+            this.IN1_State.Location = new System.Drawing.Point(88, 8);
             this.IN1_State.Name = "IN1_State";
-            this.IN1_State.Size = new System.Drawing.Size(110, 20);
+            this.IN1_State.Size = new System.Drawing.Size(125, 20);
             this.IN1_State.Text = "--";
             this.IN1_State.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN1_MouseDoubleClick);
             // 
             // IN1_ChybaKdyz
             // 
             this.IN1_ChybaKdyz.AutoSize = false;
-            this.IN1_ChybaKdyz.Location = new System.Drawing.Point(215, 8);
+            this.IN1_ChybaKdyz.Location = new System.Drawing.Point(218, 8);
             this.IN1_ChybaKdyz.Name = "IN1_ChybaKdyz";
-            this.IN1_ChybaKdyz.Size = new System.Drawing.Size(110, 20);
+            this.IN1_ChybaKdyz.Size = new System.Drawing.Size(100, 20);
             this.IN1_ChybaKdyz.Text = "--";
             this.IN1_ChybaKdyz.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN1_MouseDoubleClick);
             // 
             // IN1_Kvit
             // 
             this.IN1_Kvit.AutoSize = false;
-            this.IN1_Kvit.Location = new System.Drawing.Point(330, 8);
+            this.IN1_Kvit.Location = new System.Drawing.Point(323, 8);
             this.IN1_Kvit.Name = "IN1_Kvit";
-            this.IN1_Kvit.Size = new System.Drawing.Size(110, 20);
+            this.IN1_Kvit.Size = new System.Drawing.Size(100, 20);
             this.IN1_Kvit.Text = "--";
             this.IN1_Kvit.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN1_MouseDoubleClick);
             // 
             // IN1_Sig
             // 
             this.IN1_Sig.AutoSize = false;
-            this.IN1_Sig.Location = new System.Drawing.Point(445, 8);
+            this.IN1_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN1_Sig.Name = "IN1_Sig";
-            this.IN1_Sig.Size = new System.Drawing.Size(150, 20);
+            this.IN1_Sig.Size = new System.Drawing.Size(140, 20);
             this.IN1_Sig.Text = "--";
             this.IN1_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN1_MouseDoubleClick);
             // 
             // IN1_cb_Test
             // 
-            this.IN1_cb_Test.Location = new System.Drawing.Point(600, 3);
+            this.IN1_cb_Test.Location = new System.Drawing.Point(573, 3);
             this.IN1_cb_Test.Name = "IN1_cb_Test";
-            this.IN1_cb_Test.Size = new System.Drawing.Size(100, 30);
+            this.IN1_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN1_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
             this.IN1_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_SEPNUTO", "GALNOREL-8IN"));
             this.IN1_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_ROZEPNUTO", "GALNOREL-8IN"));
@@ -561,9 +561,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN1_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN1_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN1_bt_Deblock.Location = new System.Drawing.Point(705, 3);
+            this.IN1_bt_Deblock.Location = new System.Drawing.Point(683, 3);
             this.IN1_bt_Deblock.Name = "IN1_bt_Deblock";
-            this.IN1_bt_Deblock.Size = new System.Drawing.Size(60, 30);
+            this.IN1_bt_Deblock.Size = new System.Drawing.Size(82, 30);
             this.IN1_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN1_bt_Deblock.Click += new System.EventHandler(this.IN1_bt_Deblock_Click);
             // 
@@ -588,57 +588,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis24.AutoSize = false;
             this.drabetixLabelNadpis24.Location = new System.Drawing.Point(5, 8);
             this.drabetixLabelNadpis24.Name = "drabetixLabelNadpis24";
-            this.drabetixLabelNadpis24.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis24.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis24.Text = "IN2";
             this.drabetixLabelNadpis24.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN2_MouseDoubleClick);
             // 
             // in_stat2
             // 
-            this.in_stat2.Location = new System.Drawing.Point(60, 5);
+            this.in_stat2.Location = new System.Drawing.Point(50, 5);
             this.in_stat2.Name = "in_stat2";
             this.in_stat2.Size = new System.Drawing.Size(26, 26);
             // 
             // IN2_State
             // 
             this.IN2_State.AutoSize = false;
-            this.IN2_State.Location = new System.Drawing.Point(100, 8);
+            this.IN2_State.Location = new System.Drawing.Point(88, 8);
             this.IN2_State.Name = "IN2_State";
-            this.IN2_State.Size = new System.Drawing.Size(110, 20);
+            this.IN2_State.Size = new System.Drawing.Size(125, 20);
             this.IN2_State.Text = "--";
             this.IN2_State.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN2_MouseDoubleClick);
             // 
             // IN2_ChybaKdyz
             // 
             this.IN2_ChybaKdyz.AutoSize = false;
-            this.IN2_ChybaKdyz.Location = new System.Drawing.Point(215, 8);
+            this.IN2_ChybaKdyz.Location = new System.Drawing.Point(218, 8);
             this.IN2_ChybaKdyz.Name = "IN2_ChybaKdyz";
-            this.IN2_ChybaKdyz.Size = new System.Drawing.Size(110, 20);
+            this.IN2_ChybaKdyz.Size = new System.Drawing.Size(100, 20);
             this.IN2_ChybaKdyz.Text = "--";
             this.IN2_ChybaKdyz.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN2_MouseDoubleClick);
             // 
             // IN2_Kvit
             // 
             this.IN2_Kvit.AutoSize = false;
-            this.IN2_Kvit.Location = new System.Drawing.Point(330, 8);
+            this.IN2_Kvit.Location = new System.Drawing.Point(323, 8);
             this.IN2_Kvit.Name = "IN2_Kvit";
-            this.IN2_Kvit.Size = new System.Drawing.Size(110, 20);
+            this.IN2_Kvit.Size = new System.Drawing.Size(100, 20);
             this.IN2_Kvit.Text = "--";
             this.IN2_Kvit.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN2_MouseDoubleClick);
             // 
             // IN2_Sig
             // 
             this.IN2_Sig.AutoSize = false;
-            this.IN2_Sig.Location = new System.Drawing.Point(445, 8);
+            this.IN2_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN2_Sig.Name = "IN2_Sig";
-            this.IN2_Sig.Size = new System.Drawing.Size(150, 20);
+            this.IN2_Sig.Size = new System.Drawing.Size(140, 20);
             this.IN2_Sig.Text = "--";
             this.IN2_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN2_MouseDoubleClick);
             // 
             // IN2_cb_Test
             // 
-            this.IN2_cb_Test.Location = new System.Drawing.Point(600, 3);
+            this.IN2_cb_Test.Location = new System.Drawing.Point(573, 3);
             this.IN2_cb_Test.Name = "IN2_cb_Test";
-            this.IN2_cb_Test.Size = new System.Drawing.Size(100, 30);
+            this.IN2_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN2_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
             this.IN2_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_SEPNUTO", "GALNOREL-8IN"));
             this.IN2_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_ROZEPNUTO", "GALNOREL-8IN"));
@@ -648,9 +648,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN2_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN2_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN2_bt_Deblock.Location = new System.Drawing.Point(705, 3);
+            this.IN2_bt_Deblock.Location = new System.Drawing.Point(683, 3);
             this.IN2_bt_Deblock.Name = "IN2_bt_Deblock";
-            this.IN2_bt_Deblock.Size = new System.Drawing.Size(60, 30);
+            this.IN2_bt_Deblock.Size = new System.Drawing.Size(82, 30);
             this.IN2_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN2_bt_Deblock.Click += new System.EventHandler(this.IN2_bt_Deblock_Click);
             // 
@@ -675,57 +675,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis26.AutoSize = false;
             this.drabetixLabelNadpis26.Location = new System.Drawing.Point(5, 8);
             this.drabetixLabelNadpis26.Name = "drabetixLabelNadpis26";
-            this.drabetixLabelNadpis26.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis26.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis26.Text = "IN3";
             this.drabetixLabelNadpis26.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN3_MouseDoubleClick);
             // 
             // in_stat3
             // 
-            this.in_stat3.Location = new System.Drawing.Point(60, 5);
+            this.in_stat3.Location = new System.Drawing.Point(50, 5);
             this.in_stat3.Name = "in_stat3";
             this.in_stat3.Size = new System.Drawing.Size(26, 26);
             // 
             // IN3_State
             // 
             this.IN3_State.AutoSize = false;
-            this.IN3_State.Location = new System.Drawing.Point(100, 8);
+            this.IN3_State.Location = new System.Drawing.Point(88, 8);
             this.IN3_State.Name = "IN3_State";
-            this.IN3_State.Size = new System.Drawing.Size(110, 20);
+            this.IN3_State.Size = new System.Drawing.Size(125, 20);
             this.IN3_State.Text = "--";
             this.IN3_State.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN3_MouseDoubleClick);
             // 
             // IN3_ChybaKdyz
             // 
             this.IN3_ChybaKdyz.AutoSize = false;
-            this.IN3_ChybaKdyz.Location = new System.Drawing.Point(215, 8);
+            this.IN3_ChybaKdyz.Location = new System.Drawing.Point(218, 8);
             this.IN3_ChybaKdyz.Name = "IN3_ChybaKdyz";
-            this.IN3_ChybaKdyz.Size = new System.Drawing.Size(110, 20);
+            this.IN3_ChybaKdyz.Size = new System.Drawing.Size(100, 20);
             this.IN3_ChybaKdyz.Text = "--";
             this.IN3_ChybaKdyz.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN3_MouseDoubleClick);
             // 
             // IN3_Kvit
             // 
             this.IN3_Kvit.AutoSize = false;
-            this.IN3_Kvit.Location = new System.Drawing.Point(330, 8);
+            this.IN3_Kvit.Location = new System.Drawing.Point(323, 8);
             this.IN3_Kvit.Name = "IN3_Kvit";
-            this.IN3_Kvit.Size = new System.Drawing.Size(110, 20);
+            this.IN3_Kvit.Size = new System.Drawing.Size(100, 20);
             this.IN3_Kvit.Text = "--";
             this.IN3_Kvit.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN3_MouseDoubleClick);
             // 
             // IN3_Sig
             // 
             this.IN3_Sig.AutoSize = false;
-            this.IN3_Sig.Location = new System.Drawing.Point(445, 8);
+            this.IN3_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN3_Sig.Name = "IN3_Sig";
-            this.IN3_Sig.Size = new System.Drawing.Size(150, 20);
+            this.IN3_Sig.Size = new System.Drawing.Size(140, 20);
             this.IN3_Sig.Text = "--";
             this.IN3_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN3_MouseDoubleClick);
             // 
             // IN3_cb_Test
             // 
-            this.IN3_cb_Test.Location = new System.Drawing.Point(600, 3);
+            this.IN3_cb_Test.Location = new System.Drawing.Point(573, 3);
             this.IN3_cb_Test.Name = "IN3_cb_Test";
-            this.IN3_cb_Test.Size = new System.Drawing.Size(100, 30);
+            this.IN3_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN3_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
             this.IN3_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_SEPNUTO", "GALNOREL-8IN"));
             this.IN3_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_ROZEPNUTO", "GALNOREL-8IN"));
@@ -735,9 +735,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN3_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN3_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN3_bt_Deblock.Location = new System.Drawing.Point(705, 3);
+            this.IN3_bt_Deblock.Location = new System.Drawing.Point(683, 3);
             this.IN3_bt_Deblock.Name = "IN3_bt_Deblock";
-            this.IN3_bt_Deblock.Size = new System.Drawing.Size(60, 30);
+            this.IN3_bt_Deblock.Size = new System.Drawing.Size(82, 30);
             this.IN3_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN3_bt_Deblock.Click += new System.EventHandler(this.IN3_bt_Deblock_Click);
             // 
@@ -762,57 +762,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis32.AutoSize = false;
             this.drabetixLabelNadpis32.Location = new System.Drawing.Point(5, 8);
             this.drabetixLabelNadpis32.Name = "drabetixLabelNadpis32";
-            this.drabetixLabelNadpis32.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis32.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis32.Text = "IN4";
             this.drabetixLabelNadpis32.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN4_MouseDoubleClick);
             // 
             // in_stat4
             // 
-            this.in_stat4.Location = new System.Drawing.Point(60, 5);
+            this.in_stat4.Location = new System.Drawing.Point(50, 5);
             this.in_stat4.Name = "in_stat4";
             this.in_stat4.Size = new System.Drawing.Size(26, 26);
             // 
             // IN4_State
             // 
             this.IN4_State.AutoSize = false;
-            this.IN4_State.Location = new System.Drawing.Point(100, 8);
+            this.IN4_State.Location = new System.Drawing.Point(88, 8);
             this.IN4_State.Name = "IN4_State";
-            this.IN4_State.Size = new System.Drawing.Size(110, 20);
+            this.IN4_State.Size = new System.Drawing.Size(125, 20);
             this.IN4_State.Text = "--";
             this.IN4_State.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN4_MouseDoubleClick);
             // 
             // IN4_ChybaKdyz
             // 
             this.IN4_ChybaKdyz.AutoSize = false;
-            this.IN4_ChybaKdyz.Location = new System.Drawing.Point(215, 8);
+            this.IN4_ChybaKdyz.Location = new System.Drawing.Point(218, 8);
             this.IN4_ChybaKdyz.Name = "IN4_ChybaKdyz";
-            this.IN4_ChybaKdyz.Size = new System.Drawing.Size(110, 20);
+            this.IN4_ChybaKdyz.Size = new System.Drawing.Size(100, 20);
             this.IN4_ChybaKdyz.Text = "--";
             this.IN4_ChybaKdyz.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN4_MouseDoubleClick);
             // 
             // IN4_Kvit
             // 
             this.IN4_Kvit.AutoSize = false;
-            this.IN4_Kvit.Location = new System.Drawing.Point(330, 8);
+            this.IN4_Kvit.Location = new System.Drawing.Point(323, 8);
             this.IN4_Kvit.Name = "IN4_Kvit";
-            this.IN4_Kvit.Size = new System.Drawing.Size(110, 20);
+            this.IN4_Kvit.Size = new System.Drawing.Size(100, 20);
             this.IN4_Kvit.Text = "--";
             this.IN4_Kvit.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN4_MouseDoubleClick);
             // 
             // IN4_Sig
             // 
             this.IN4_Sig.AutoSize = false;
-            this.IN4_Sig.Location = new System.Drawing.Point(445, 8);
+            this.IN4_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN4_Sig.Name = "IN4_Sig";
-            this.IN4_Sig.Size = new System.Drawing.Size(150, 20);
+            this.IN4_Sig.Size = new System.Drawing.Size(140, 20);
             this.IN4_Sig.Text = "--";
             this.IN4_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN4_MouseDoubleClick);
             // 
             // IN4_cb_Test
             // 
-            this.IN4_cb_Test.Location = new System.Drawing.Point(600, 3);
+            this.IN4_cb_Test.Location = new System.Drawing.Point(573, 3);
             this.IN4_cb_Test.Name = "IN4_cb_Test";
-            this.IN4_cb_Test.Size = new System.Drawing.Size(100, 30);
+            this.IN4_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN4_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
             this.IN4_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_SEPNUTO", "GALNOREL-8IN"));
             this.IN4_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_ROZEPNUTO", "GALNOREL-8IN"));
@@ -822,9 +822,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN4_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN4_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN4_bt_Deblock.Location = new System.Drawing.Point(705, 3);
+            this.IN4_bt_Deblock.Location = new System.Drawing.Point(683, 3);
             this.IN4_bt_Deblock.Name = "IN4_bt_Deblock";
-            this.IN4_bt_Deblock.Size = new System.Drawing.Size(60, 30);
+            this.IN4_bt_Deblock.Size = new System.Drawing.Size(82, 30);
             this.IN4_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN4_bt_Deblock.Click += new System.EventHandler(this.IN4_bt_Deblock_Click);
             // 
@@ -849,57 +849,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis38.AutoSize = false;
             this.drabetixLabelNadpis38.Location = new System.Drawing.Point(5, 8);
             this.drabetixLabelNadpis38.Name = "drabetixLabelNadpis38";
-            this.drabetixLabelNadpis38.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis38.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis38.Text = "IN5";
             this.drabetixLabelNadpis38.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN5_MouseDoubleClick);
             // 
             // in_stat5
             // 
-            this.in_stat5.Location = new System.Drawing.Point(60, 5);
+            this.in_stat5.Location = new System.Drawing.Point(50, 5);
             this.in_stat5.Name = "in_stat5";
             this.in_stat5.Size = new System.Drawing.Size(26, 26);
             // 
             // IN5_State
             // 
             this.IN5_State.AutoSize = false;
-            this.IN5_State.Location = new System.Drawing.Point(100, 8);
+            this.IN5_State.Location = new System.Drawing.Point(88, 8);
             this.IN5_State.Name = "IN5_State";
-            this.IN5_State.Size = new System.Drawing.Size(110, 20);
+            this.IN5_State.Size = new System.Drawing.Size(125, 20);
             this.IN5_State.Text = "--";
             this.IN5_State.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN5_MouseDoubleClick);
             // 
             // IN5_ChybaKdyz
             // 
             this.IN5_ChybaKdyz.AutoSize = false;
-            this.IN5_ChybaKdyz.Location = new System.Drawing.Point(215, 8);
+            this.IN5_ChybaKdyz.Location = new System.Drawing.Point(218, 8);
             this.IN5_ChybaKdyz.Name = "IN5_ChybaKdyz";
-            this.IN5_ChybaKdyz.Size = new System.Drawing.Size(110, 20);
+            this.IN5_ChybaKdyz.Size = new System.Drawing.Size(100, 20);
             this.IN5_ChybaKdyz.Text = "--";
             this.IN5_ChybaKdyz.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN5_MouseDoubleClick);
             // 
             // IN5_Kvit
             // 
             this.IN5_Kvit.AutoSize = false;
-            this.IN5_Kvit.Location = new System.Drawing.Point(330, 8);
+            this.IN5_Kvit.Location = new System.Drawing.Point(323, 8);
             this.IN5_Kvit.Name = "IN5_Kvit";
-            this.IN5_Kvit.Size = new System.Drawing.Size(110, 20);
+            this.IN5_Kvit.Size = new System.Drawing.Size(100, 20);
             this.IN5_Kvit.Text = "--";
             this.IN5_Kvit.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN5_MouseDoubleClick);
             // 
             // IN5_Sig
             // 
             this.IN5_Sig.AutoSize = false;
-            this.IN5_Sig.Location = new System.Drawing.Point(445, 8);
+            this.IN5_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN5_Sig.Name = "IN5_Sig";
-            this.IN5_Sig.Size = new System.Drawing.Size(150, 20);
+            this.IN5_Sig.Size = new System.Drawing.Size(140, 20);
             this.IN5_Sig.Text = "--";
             this.IN5_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN5_MouseDoubleClick);
             // 
             // IN5_cb_Test
             // 
-            this.IN5_cb_Test.Location = new System.Drawing.Point(600, 3);
+            this.IN5_cb_Test.Location = new System.Drawing.Point(573, 3);
             this.IN5_cb_Test.Name = "IN5_cb_Test";
-            this.IN5_cb_Test.Size = new System.Drawing.Size(100, 30);
+            this.IN5_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN5_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
             this.IN5_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_SEPNUTO", "GALNOREL-8IN"));
             this.IN5_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_ROZEPNUTO", "GALNOREL-8IN"));
@@ -909,9 +909,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN5_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN5_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN5_bt_Deblock.Location = new System.Drawing.Point(705, 3);
+            this.IN5_bt_Deblock.Location = new System.Drawing.Point(683, 3);
             this.IN5_bt_Deblock.Name = "IN5_bt_Deblock";
-            this.IN5_bt_Deblock.Size = new System.Drawing.Size(60, 30);
+            this.IN5_bt_Deblock.Size = new System.Drawing.Size(82, 30);
             this.IN5_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN5_bt_Deblock.Click += new System.EventHandler(this.IN5_bt_Deblock_Click);
             // 
@@ -936,57 +936,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis44.AutoSize = false;
             this.drabetixLabelNadpis44.Location = new System.Drawing.Point(5, 8);
             this.drabetixLabelNadpis44.Name = "drabetixLabelNadpis44";
-            this.drabetixLabelNadpis44.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis44.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis44.Text = "IN6";
             this.drabetixLabelNadpis44.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN6_MouseDoubleClick);
             // 
             // in_stat6
             // 
-            this.in_stat6.Location = new System.Drawing.Point(60, 5);
+            this.in_stat6.Location = new System.Drawing.Point(50, 5);
             this.in_stat6.Name = "in_stat6";
             this.in_stat6.Size = new System.Drawing.Size(26, 26);
             // 
             // IN6_State
             // 
             this.IN6_State.AutoSize = false;
-            this.IN6_State.Location = new System.Drawing.Point(100, 8);
+            this.IN6_State.Location = new System.Drawing.Point(88, 8);
             this.IN6_State.Name = "IN6_State";
-            this.IN6_State.Size = new System.Drawing.Size(110, 20);
+            this.IN6_State.Size = new System.Drawing.Size(125, 20);
             this.IN6_State.Text = "--";
             this.IN6_State.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN6_MouseDoubleClick);
             // 
             // IN6_ChybaKdyz
             // 
             this.IN6_ChybaKdyz.AutoSize = false;
-            this.IN6_ChybaKdyz.Location = new System.Drawing.Point(215, 8);
+            this.IN6_ChybaKdyz.Location = new System.Drawing.Point(218, 8);
             this.IN6_ChybaKdyz.Name = "IN6_ChybaKdyz";
-            this.IN6_ChybaKdyz.Size = new System.Drawing.Size(110, 20);
+            this.IN6_ChybaKdyz.Size = new System.Drawing.Size(100, 20);
             this.IN6_ChybaKdyz.Text = "--";
             this.IN6_ChybaKdyz.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN6_MouseDoubleClick);
             // 
             // IN6_Kvit
             // 
             this.IN6_Kvit.AutoSize = false;
-            this.IN6_Kvit.Location = new System.Drawing.Point(330, 8);
+            this.IN6_Kvit.Location = new System.Drawing.Point(323, 8);
             this.IN6_Kvit.Name = "IN6_Kvit";
-            this.IN6_Kvit.Size = new System.Drawing.Size(110, 20);
+            this.IN6_Kvit.Size = new System.Drawing.Size(100, 20);
             this.IN6_Kvit.Text = "--";
             this.IN6_Kvit.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN6_MouseDoubleClick);
             // 
             // IN6_Sig
             // 
             this.IN6_Sig.AutoSize = false;
-            this.IN6_Sig.Location = new System.Drawing.Point(445, 8);
+            this.IN6_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN6_Sig.Name = "IN6_Sig";
-            this.IN6_Sig.Size = new System.Drawing.Size(150, 20);
+            this.IN6_Sig.Size = new System.Drawing.Size(140, 20);
             this.IN6_Sig.Text = "--";
             this.IN6_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN6_MouseDoubleClick);
             // 
             // IN6_cb_Test
             // 
-            this.IN6_cb_Test.Location = new System.Drawing.Point(600, 3);
+            this.IN6_cb_Test.Location = new System.Drawing.Point(573, 3);
             this.IN6_cb_Test.Name = "IN6_cb_Test";
-            this.IN6_cb_Test.Size = new System.Drawing.Size(100, 30);
+            this.IN6_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN6_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
             this.IN6_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_SEPNUTO", "GALNOREL-8IN"));
             this.IN6_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_ROZEPNUTO", "GALNOREL-8IN"));
@@ -996,9 +996,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN6_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN6_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN6_bt_Deblock.Location = new System.Drawing.Point(705, 3);
+            this.IN6_bt_Deblock.Location = new System.Drawing.Point(683, 3);
             this.IN6_bt_Deblock.Name = "IN6_bt_Deblock";
-            this.IN6_bt_Deblock.Size = new System.Drawing.Size(60, 30);
+            this.IN6_bt_Deblock.Size = new System.Drawing.Size(82, 30);
             this.IN6_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN6_bt_Deblock.Click += new System.EventHandler(this.IN6_bt_Deblock_Click);
             // 
@@ -1023,57 +1023,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis50.AutoSize = false;
             this.drabetixLabelNadpis50.Location = new System.Drawing.Point(5, 8);
             this.drabetixLabelNadpis50.Name = "drabetixLabelNadpis50";
-            this.drabetixLabelNadpis50.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis50.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis50.Text = "IN7";
             this.drabetixLabelNadpis50.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN7_MouseDoubleClick);
             // 
             // in_stat7
             // 
-            this.in_stat7.Location = new System.Drawing.Point(60, 5);
+            this.in_stat7.Location = new System.Drawing.Point(50, 5);
             this.in_stat7.Name = "in_stat7";
             this.in_stat7.Size = new System.Drawing.Size(26, 26);
             // 
             // IN7_State
             // 
             this.IN7_State.AutoSize = false;
-            this.IN7_State.Location = new System.Drawing.Point(100, 8);
+            this.IN7_State.Location = new System.Drawing.Point(88, 8);
             this.IN7_State.Name = "IN7_State";
-            this.IN7_State.Size = new System.Drawing.Size(110, 20);
+            this.IN7_State.Size = new System.Drawing.Size(125, 20);
             this.IN7_State.Text = "--";
             this.IN7_State.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN7_MouseDoubleClick);
             // 
             // IN7_ChybaKdyz
             // 
             this.IN7_ChybaKdyz.AutoSize = false;
-            this.IN7_ChybaKdyz.Location = new System.Drawing.Point(215, 8);
+            this.IN7_ChybaKdyz.Location = new System.Drawing.Point(218, 8);
             this.IN7_ChybaKdyz.Name = "IN7_ChybaKdyz";
-            this.IN7_ChybaKdyz.Size = new System.Drawing.Size(110, 20);
+            this.IN7_ChybaKdyz.Size = new System.Drawing.Size(100, 20);
             this.IN7_ChybaKdyz.Text = "--";
             this.IN7_ChybaKdyz.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN7_MouseDoubleClick);
             // 
             // IN7_Kvit
             // 
             this.IN7_Kvit.AutoSize = false;
-            this.IN7_Kvit.Location = new System.Drawing.Point(330, 8);
+            this.IN7_Kvit.Location = new System.Drawing.Point(323, 8);
             this.IN7_Kvit.Name = "IN7_Kvit";
-            this.IN7_Kvit.Size = new System.Drawing.Size(110, 20);
+            this.IN7_Kvit.Size = new System.Drawing.Size(100, 20);
             this.IN7_Kvit.Text = "--";
             this.IN7_Kvit.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN7_MouseDoubleClick);
             // 
             // IN7_Sig
             // 
             this.IN7_Sig.AutoSize = false;
-            this.IN7_Sig.Location = new System.Drawing.Point(445, 8);
+            this.IN7_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN7_Sig.Name = "IN7_Sig";
-            this.IN7_Sig.Size = new System.Drawing.Size(150, 20);
+            this.IN7_Sig.Size = new System.Drawing.Size(140, 20);
             this.IN7_Sig.Text = "--";
             this.IN7_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN7_MouseDoubleClick);
             // 
             // IN7_cb_Test
             // 
-            this.IN7_cb_Test.Location = new System.Drawing.Point(600, 3);
+            this.IN7_cb_Test.Location = new System.Drawing.Point(573, 3);
             this.IN7_cb_Test.Name = "IN7_cb_Test";
-            this.IN7_cb_Test.Size = new System.Drawing.Size(100, 30);
+            this.IN7_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN7_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
             this.IN7_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_SEPNUTO", "GALNOREL-8IN"));
             this.IN7_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_ROZEPNUTO", "GALNOREL-8IN"));
@@ -1083,9 +1083,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN7_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN7_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN7_bt_Deblock.Location = new System.Drawing.Point(705, 3);
+            this.IN7_bt_Deblock.Location = new System.Drawing.Point(683, 3);
             this.IN7_bt_Deblock.Name = "IN7_bt_Deblock";
-            this.IN7_bt_Deblock.Size = new System.Drawing.Size(60, 30);
+            this.IN7_bt_Deblock.Size = new System.Drawing.Size(82, 30);
             this.IN7_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN7_bt_Deblock.Click += new System.EventHandler(this.IN7_bt_Deblock_Click);
             // 
@@ -1110,57 +1110,57 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixLabelNadpis56.AutoSize = false;
             this.drabetixLabelNadpis56.Location = new System.Drawing.Point(5, 8);
             this.drabetixLabelNadpis56.Name = "drabetixLabelNadpis56";
-            this.drabetixLabelNadpis56.Size = new System.Drawing.Size(50, 20);
+            this.drabetixLabelNadpis56.Size = new System.Drawing.Size(40, 20);
             this.drabetixLabelNadpis56.Text = "IN8";
             this.drabetixLabelNadpis56.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN8_MouseDoubleClick);
             // 
             // in_stat8
             // 
-            this.in_stat8.Location = new System.Drawing.Point(60, 5);
+            this.in_stat8.Location = new System.Drawing.Point(50, 5);
             this.in_stat8.Name = "in_stat8";
             this.in_stat8.Size = new System.Drawing.Size(26, 26);
             // 
             // IN8_State
             // 
             this.IN8_State.AutoSize = false;
-            this.IN8_State.Location = new System.Drawing.Point(100, 8);
+            this.IN8_State.Location = new System.Drawing.Point(88, 8);
             this.IN8_State.Name = "IN8_State";
-            this.IN8_State.Size = new System.Drawing.Size(110, 20);
+            this.IN8_State.Size = new System.Drawing.Size(125, 20);
             this.IN8_State.Text = "--";
             this.IN8_State.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN8_MouseDoubleClick);
             // 
             // IN8_ChybaKdyz
             // 
             this.IN8_ChybaKdyz.AutoSize = false;
-            this.IN8_ChybaKdyz.Location = new System.Drawing.Point(215, 8);
+            this.IN8_ChybaKdyz.Location = new System.Drawing.Point(218, 8);
             this.IN8_ChybaKdyz.Name = "IN8_ChybaKdyz";
-            this.IN8_ChybaKdyz.Size = new System.Drawing.Size(110, 20);
+            this.IN8_ChybaKdyz.Size = new System.Drawing.Size(100, 20);
             this.IN8_ChybaKdyz.Text = "--";
             this.IN8_ChybaKdyz.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN8_MouseDoubleClick);
             // 
             // IN8_Kvit
             // 
             this.IN8_Kvit.AutoSize = false;
-            this.IN8_Kvit.Location = new System.Drawing.Point(330, 8);
+            this.IN8_Kvit.Location = new System.Drawing.Point(323, 8);
             this.IN8_Kvit.Name = "IN8_Kvit";
-            this.IN8_Kvit.Size = new System.Drawing.Size(110, 20);
+            this.IN8_Kvit.Size = new System.Drawing.Size(100, 20);
             this.IN8_Kvit.Text = "--";
             this.IN8_Kvit.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN8_MouseDoubleClick);
             // 
             // IN8_Sig
             // 
             this.IN8_Sig.AutoSize = false;
-            this.IN8_Sig.Location = new System.Drawing.Point(445, 8);
+            this.IN8_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN8_Sig.Name = "IN8_Sig";
-            this.IN8_Sig.Size = new System.Drawing.Size(150, 20);
+            this.IN8_Sig.Size = new System.Drawing.Size(140, 20);
             this.IN8_Sig.Text = "--";
             this.IN8_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN8_MouseDoubleClick);
             // 
             // IN8_cb_Test
             // 
-            this.IN8_cb_Test.Location = new System.Drawing.Point(600, 3);
+            this.IN8_cb_Test.Location = new System.Drawing.Point(573, 3);
             this.IN8_cb_Test.Name = "IN8_cb_Test";
-            this.IN8_cb_Test.Size = new System.Drawing.Size(100, 30);
+            this.IN8_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN8_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
             this.IN8_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_SEPNUTO", "GALNOREL-8IN"));
             this.IN8_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_ROZEPNUTO", "GALNOREL-8IN"));
@@ -1170,9 +1170,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN8_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN8_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN8_bt_Deblock.Location = new System.Drawing.Point(705, 3);
+            this.IN8_bt_Deblock.Location = new System.Drawing.Point(683, 3);
             this.IN8_bt_Deblock.Name = "IN8_bt_Deblock";
-            this.IN8_bt_Deblock.Size = new System.Drawing.Size(60, 30);
+            this.IN8_bt_Deblock.Size = new System.Drawing.Size(82, 30);
             this.IN8_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN8_bt_Deblock.Click += new System.EventHandler(this.IN8_bt_Deblock_Click);
             // 
