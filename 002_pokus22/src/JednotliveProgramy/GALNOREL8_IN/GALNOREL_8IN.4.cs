@@ -128,13 +128,14 @@ public partial class GALNOREL_8IN : Form
         var text = ((tb_Text_OK.Texts == "" || tb_Text_OK.Texts == null) ? tb_Text_OK.PlaceholderText : tb_Text_OK.Texts);
         var text2 = ((tb_TextFA.Texts == "" || tb_TextFA.Texts == null) ? tb_TextFA.PlaceholderText : tb_TextFA.Texts);
         in_id = cbVyberVstup.SelectedIndex;
-        // Sets the flag before the send loop; the call is repeated until newINsetting reports
-        // success, blocking the UI thread meanwhile.
-        GALNOREL8_IN_Par.pozNoveNastaveni = true;
+        // The call is repeated until newINsetting reports success, blocking the UI thread
+        // meanwhile; the flag is set only then, so the thread never serves it before the setting
+        // is there.
         Cursor.Current = Cursors.WaitCursor;
         while (!GALNOREL8_IN_Kom.newINsetting(in_id, galnoRel8_IN_FA_state, num, num2, num3, text, text2, num4))
         {
         }
+        GALNOREL8_IN_Par.pozNoveNastaveni = true;
 
         // Clears every control after saving so the next input must be chosen again, which reloads
         // its values and re-enables the button.

@@ -92,15 +92,23 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
                 GALNOREL_IFL_DELTA_Par.propisNazvy = false;
             }
 
-            for (int i = 0; i < 6 && i < GALNOREL_IFL_DELTA_Par.vstupy.Count; i++)
+            // The communication thread rebuilds vstupy while it reads the names, so a pass that
+            // meets it half built is skipped, as GALNOREL_8IN does with its inputs.
+            try
             {
-                switch (GALNOREL_IFL_DELTA_Par.vstupy[i].state)
+                for (int i = 0; i < 6 && i < GALNOREL_IFL_DELTA_Par.vstupy.Count; i++)
                 {
-                    case IFL_Delta_Vstup.stav.vseOK: stat[i].barva_Mereni = Konstanty.mozneBarvy.zelená; break;
-                    case IFL_Delta_Vstup.stav.chyba: stat[i].barva_Mereni = Konstanty.mozneBarvy.červená; break;
-                    default: stat[i].barva_Mereni = Konstanty.mozneBarvy.BilaSeda; break;
+                    switch (GALNOREL_IFL_DELTA_Par.vstupy[i].state)
+                    {
+                        case IFL_Delta_Vstup.stav.vseOK: stat[i].barva_Mereni = Konstanty.mozneBarvy.zelená; break;
+                        case IFL_Delta_Vstup.stav.chyba: stat[i].barva_Mereni = Konstanty.mozneBarvy.červená; break;
+                        default: stat[i].barva_Mereni = Konstanty.mozneBarvy.BilaSeda; break;
+                    }
+                    lMeriSe[i].Visible = GALNOREL_IFL_DELTA_Par.vstupy[i].meri_se;
                 }
-                lMeriSe[i].Visible = GALNOREL_IFL_DELTA_Par.vstupy[i].meri_se;
+            }
+            catch
+            {
             }
 
             if (GALNOREL_IFL_DELTA_Par.jeChyba && GALNOREL_IFL_DELTA_Par.zobrazMess)

@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using UglyToad.PdfPig;
+using Xunit;
+
+// The program keeps its state in statics and WinForms wants one thread at a time: no parallel tests.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace pokus22.Tests
+{
+    static class Prostredi
+    {
+        /// <summary>Loads the shipped dictionary from the test's output folder, as the program does from its own.</summary>
+        public static void Slovnik()
+        {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            Assert.True(new ZmenaJazyka().vycti_slovnik_z_lang());
+        }
+
+        /// <summary>Pumps the window messages until the condition holds.</summary>
+        public static void Cekej(Func<bool> podminka, int sekund = 30)
+        {
+            DateTime konec = DateTime.Now.AddSeconds(sekund);
+            while (!podminka())
+            {
+                Assert.True(DateTime.Now < konec, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        public static string TextPdf(string soubor)
+        {
+            using (var pdf = PdfDocument.Open(soubor))
+                return string.Join(" ", pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
+        }
+    }
+
+    public class ProgramTests
+    {
+        [Fact]
+        public void Slovnik_TextyOkenVJazyceRozhraniProtokolVJazyceProtokolu()
+        {
+            Prostredi.Slovnik();
+            var rozhrani = jazyky.vybrany_jazyk;
+            var protokol = GlobalProm.jazykProtokolu;
+            try
+            {
+                jazyky.vybrany_jazyk = jazyky.Jazyky.cestina;
+                GlobalProm.jazykProtokolu = jazyky.Jazyky.anglictina;
+                Assert.Equal("Nastavení programu", ZmenaJazyka.vratJedenText("lNastaveni", "nastaveni"));
+                Assert.Equal("Serial number", ZmenaJazyka.vratJedenText("SerNum", "Protokol"));
+                jazyky.vybrany_jazyk = jazyky.Jazyky.anglictina;
+                GlobalProm.jazykProtokolu = jazyky.Jazyky.cestina;
+                Assert.Equal("Program settings", ZmenaJazyka.vratJedenText("lNastaveni", "nastaveni"));
+                Assert.Equal("Sériové číslo", ZmenaJazyka.vratJedenText("SerNum", "Protokol"));
+                Assert.Equal("", ZmenaJazyka.vratJedenText("neni_takovy_klic", "nastaveni"));
+            }
+            finally
+            {
+                jazyky.vybrany_jazyk = rozhrani;
+                GlobalProm.jazykProtokolu = protokol;
+            }
+        }
+
+        [Fact]
+        public void HlavniOkno_NastaveniSeZavreDrivNezSeOtevreInfo()
+        {
+            Prostredi.Slovnik();
+            using (var okno = new oknoPGM())
+            {
+                okno.Show();
+                okno.prepniOkno(oknoPGM.oknaPodprogramu.Nastaveni);
+                Form nastaveni = GlobalProm.bezici_podprogram.PracOkno;
+                Assert.IsType<oknoNastaveni>(nastaveni);
+
+                okno.prepniOkno(oknoPGM.oknaPodprogramu.Info);
+                Assert.Same(nastaveni, GlobalProm.bezici_podprogram.PracOkno);
+                Prostredi.Cekej(() => GlobalProm.bezici_podprogram.PracOkno is Opgm);
+                Assert.True(nastaveni.IsDisposed);
+                Assert.Contains(GlobalProm.bezici_podprogram.Name, okno.Text);
+                okno.Close();
+            }
+        }
+    }
+}
