@@ -36,7 +36,9 @@ namespace pokus22
             bt_IFL.text = ZmenaJazyka.vratJedenText("menu_IFL", "oknoPGM");
             bt_Nastaveni.text = ZmenaJazyka.vratJedenText("menu_Nastaveni", "oknoPGM");
             bt_Info.text = ZmenaJazyka.vratJedenText("menu_Info", "oknoPGM");
-            Text = ZmenaJazyka.vratJedenText("Title", "oknoPGM") + " - " + GlobalProm.bezici_podprogram.Name;
+            Text = ZmenaJazyka.vratJedenText("Title", "oknoPGM");
+            if (GlobalProm.bezici_podprogram.Name != "")
+                Text += " - " + GlobalProm.bezici_podprogram.Name;
         }
 
         /// <summary>

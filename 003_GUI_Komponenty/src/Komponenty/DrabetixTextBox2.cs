@@ -11,7 +11,7 @@ namespace WinForm_GUI_Komponenty.Komponenty
     public class DrabetixTextBox2 : RamecekPrvku
     {
         private readonly TextBox tb = new TextBox { BorderStyle = BorderStyle.None };
-        private readonly Label napoveda = new Label { Cursor = Cursors.IBeam };
+        private readonly Label napoveda = new Label { Cursor = Cursors.IBeam, Dock = DockStyle.Fill };
         private bool jenIsol, jenIsolVelke;
 
         public string Texts { get => tb.Text; set => tb.Text = value; }
@@ -48,12 +48,6 @@ namespace WinForm_GUI_Komponenty.Komponenty
         private void Zobraz(bool upravuje)
         {
             napoveda.Visible = !upravuje && tb.Text.Length == 0;
-        }
-
-        protected override void OnLayout(LayoutEventArgs e)
-        {
-            base.OnLayout(e);
-            napoveda.Bounds = tb.Bounds;
         }
 
         // Psany, vlozeny i nastaveny text projde filtrem znaku a delky

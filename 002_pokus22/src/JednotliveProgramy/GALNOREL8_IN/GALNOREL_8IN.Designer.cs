@@ -450,21 +450,21 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.lSignalizace.AutoSize = false;
             this.lSignalizace.Location = new System.Drawing.Point(428, 5);
             this.lSignalizace.Name = "lSignalizace";
-            this.lSignalizace.Size = new System.Drawing.Size(140, 20);
+            this.lSignalizace.Size = new System.Drawing.Size(120, 20);
             // 
             // lTestMod
             // 
             this.lTestMod.AutoSize = false;
-            this.lTestMod.Location = new System.Drawing.Point(573, 5);
+            this.lTestMod.Location = new System.Drawing.Point(553, 5);
             this.lTestMod.Name = "lTestMod";
             this.lTestMod.Size = new System.Drawing.Size(105, 20);
             // 
             // lDeblock
             // 
             this.lDeblock.AutoSize = false;
-            this.lDeblock.Location = new System.Drawing.Point(683, 5);
+            this.lDeblock.Location = new System.Drawing.Point(663, 5);
             this.lDeblock.Name = "lDeblock";
-            this.lDeblock.Size = new System.Drawing.Size(82, 20);
+            this.lDeblock.Size = new System.Drawing.Size(102, 20);
             // 
             // panel1
             // 
@@ -543,13 +543,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN1_Sig.AutoSize = false;
             this.IN1_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN1_Sig.Name = "IN1_Sig";
-            this.IN1_Sig.Size = new System.Drawing.Size(140, 20);
+            this.IN1_Sig.Size = new System.Drawing.Size(120, 20);
             this.IN1_Sig.Text = "--";
             this.IN1_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN1_MouseDoubleClick);
             // 
             // IN1_cb_Test
             // 
-            this.IN1_cb_Test.Location = new System.Drawing.Point(573, 3);
+            this.IN1_cb_Test.Location = new System.Drawing.Point(553, 3);
             this.IN1_cb_Test.Name = "IN1_cb_Test";
             this.IN1_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN1_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
@@ -561,9 +561,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN1_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN1_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN1_bt_Deblock.Location = new System.Drawing.Point(683, 3);
+            this.IN1_bt_Deblock.Location = new System.Drawing.Point(663, 3);
             this.IN1_bt_Deblock.Name = "IN1_bt_Deblock";
-            this.IN1_bt_Deblock.Size = new System.Drawing.Size(82, 30);
+            this.IN1_bt_Deblock.Size = new System.Drawing.Size(102, 30);
             this.IN1_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN1_bt_Deblock.Click += new System.EventHandler(this.IN1_bt_Deblock_Click);
             // 
@@ -630,13 +630,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN2_Sig.AutoSize = false;
             this.IN2_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN2_Sig.Name = "IN2_Sig";
-            this.IN2_Sig.Size = new System.Drawing.Size(140, 20);
+            this.IN2_Sig.Size = new System.Drawing.Size(120, 20);
             this.IN2_Sig.Text = "--";
             this.IN2_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN2_MouseDoubleClick);
             // 
             // IN2_cb_Test
             // 
-            this.IN2_cb_Test.Location = new System.Drawing.Point(573, 3);
+            this.IN2_cb_Test.Location = new System.Drawing.Point(553, 3);
             this.IN2_cb_Test.Name = "IN2_cb_Test";
             this.IN2_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN2_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
@@ -648,9 +648,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN2_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN2_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN2_bt_Deblock.Location = new System.Drawing.Point(683, 3);
+            this.IN2_bt_Deblock.Location = new System.Drawing.Point(663, 3);
             this.IN2_bt_Deblock.Name = "IN2_bt_Deblock";
-            this.IN2_bt_Deblock.Size = new System.Drawing.Size(82, 30);
+            this.IN2_bt_Deblock.Size = new System.Drawing.Size(102, 30);
             this.IN2_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN2_bt_Deblock.Click += new System.EventHandler(this.IN2_bt_Deblock_Click);
             // 
@@ -717,13 +717,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN3_Sig.AutoSize = false;
             this.IN3_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN3_Sig.Name = "IN3_Sig";
-            this.IN3_Sig.Size = new System.Drawing.Size(140, 20);
+            this.IN3_Sig.Size = new System.Drawing.Size(120, 20);
             this.IN3_Sig.Text = "--";
             this.IN3_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN3_MouseDoubleClick);
             // 
             // IN3_cb_Test
             // 
-            this.IN3_cb_Test.Location = new System.Drawing.Point(573, 3);
+            this.IN3_cb_Test.Location = new System.Drawing.Point(553, 3);
             this.IN3_cb_Test.Name = "IN3_cb_Test";
             this.IN3_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN3_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
@@ -735,9 +735,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN3_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN3_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN3_bt_Deblock.Location = new System.Drawing.Point(683, 3);
+            this.IN3_bt_Deblock.Location = new System.Drawing.Point(663, 3);
             this.IN3_bt_Deblock.Name = "IN3_bt_Deblock";
-            this.IN3_bt_Deblock.Size = new System.Drawing.Size(82, 30);
+            this.IN3_bt_Deblock.Size = new System.Drawing.Size(102, 30);
             this.IN3_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN3_bt_Deblock.Click += new System.EventHandler(this.IN3_bt_Deblock_Click);
             // 
@@ -804,13 +804,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN4_Sig.AutoSize = false;
             this.IN4_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN4_Sig.Name = "IN4_Sig";
-            this.IN4_Sig.Size = new System.Drawing.Size(140, 20);
+            this.IN4_Sig.Size = new System.Drawing.Size(120, 20);
             this.IN4_Sig.Text = "--";
             this.IN4_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN4_MouseDoubleClick);
             // 
             // IN4_cb_Test
             // 
-            this.IN4_cb_Test.Location = new System.Drawing.Point(573, 3);
+            this.IN4_cb_Test.Location = new System.Drawing.Point(553, 3);
             this.IN4_cb_Test.Name = "IN4_cb_Test";
             this.IN4_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN4_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
@@ -822,9 +822,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN4_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN4_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN4_bt_Deblock.Location = new System.Drawing.Point(683, 3);
+            this.IN4_bt_Deblock.Location = new System.Drawing.Point(663, 3);
             this.IN4_bt_Deblock.Name = "IN4_bt_Deblock";
-            this.IN4_bt_Deblock.Size = new System.Drawing.Size(82, 30);
+            this.IN4_bt_Deblock.Size = new System.Drawing.Size(102, 30);
             this.IN4_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN4_bt_Deblock.Click += new System.EventHandler(this.IN4_bt_Deblock_Click);
             // 
@@ -891,13 +891,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN5_Sig.AutoSize = false;
             this.IN5_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN5_Sig.Name = "IN5_Sig";
-            this.IN5_Sig.Size = new System.Drawing.Size(140, 20);
+            this.IN5_Sig.Size = new System.Drawing.Size(120, 20);
             this.IN5_Sig.Text = "--";
             this.IN5_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN5_MouseDoubleClick);
             // 
             // IN5_cb_Test
             // 
-            this.IN5_cb_Test.Location = new System.Drawing.Point(573, 3);
+            this.IN5_cb_Test.Location = new System.Drawing.Point(553, 3);
             this.IN5_cb_Test.Name = "IN5_cb_Test";
             this.IN5_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN5_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
@@ -909,9 +909,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN5_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN5_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN5_bt_Deblock.Location = new System.Drawing.Point(683, 3);
+            this.IN5_bt_Deblock.Location = new System.Drawing.Point(663, 3);
             this.IN5_bt_Deblock.Name = "IN5_bt_Deblock";
-            this.IN5_bt_Deblock.Size = new System.Drawing.Size(82, 30);
+            this.IN5_bt_Deblock.Size = new System.Drawing.Size(102, 30);
             this.IN5_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN5_bt_Deblock.Click += new System.EventHandler(this.IN5_bt_Deblock_Click);
             // 
@@ -978,13 +978,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN6_Sig.AutoSize = false;
             this.IN6_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN6_Sig.Name = "IN6_Sig";
-            this.IN6_Sig.Size = new System.Drawing.Size(140, 20);
+            this.IN6_Sig.Size = new System.Drawing.Size(120, 20);
             this.IN6_Sig.Text = "--";
             this.IN6_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN6_MouseDoubleClick);
             // 
             // IN6_cb_Test
             // 
-            this.IN6_cb_Test.Location = new System.Drawing.Point(573, 3);
+            this.IN6_cb_Test.Location = new System.Drawing.Point(553, 3);
             this.IN6_cb_Test.Name = "IN6_cb_Test";
             this.IN6_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN6_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
@@ -996,9 +996,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN6_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN6_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN6_bt_Deblock.Location = new System.Drawing.Point(683, 3);
+            this.IN6_bt_Deblock.Location = new System.Drawing.Point(663, 3);
             this.IN6_bt_Deblock.Name = "IN6_bt_Deblock";
-            this.IN6_bt_Deblock.Size = new System.Drawing.Size(82, 30);
+            this.IN6_bt_Deblock.Size = new System.Drawing.Size(102, 30);
             this.IN6_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN6_bt_Deblock.Click += new System.EventHandler(this.IN6_bt_Deblock_Click);
             // 
@@ -1065,13 +1065,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN7_Sig.AutoSize = false;
             this.IN7_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN7_Sig.Name = "IN7_Sig";
-            this.IN7_Sig.Size = new System.Drawing.Size(140, 20);
+            this.IN7_Sig.Size = new System.Drawing.Size(120, 20);
             this.IN7_Sig.Text = "--";
             this.IN7_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN7_MouseDoubleClick);
             // 
             // IN7_cb_Test
             // 
-            this.IN7_cb_Test.Location = new System.Drawing.Point(573, 3);
+            this.IN7_cb_Test.Location = new System.Drawing.Point(553, 3);
             this.IN7_cb_Test.Name = "IN7_cb_Test";
             this.IN7_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN7_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
@@ -1083,9 +1083,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN7_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN7_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN7_bt_Deblock.Location = new System.Drawing.Point(683, 3);
+            this.IN7_bt_Deblock.Location = new System.Drawing.Point(663, 3);
             this.IN7_bt_Deblock.Name = "IN7_bt_Deblock";
-            this.IN7_bt_Deblock.Size = new System.Drawing.Size(82, 30);
+            this.IN7_bt_Deblock.Size = new System.Drawing.Size(102, 30);
             this.IN7_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN7_bt_Deblock.Click += new System.EventHandler(this.IN7_bt_Deblock_Click);
             // 
@@ -1152,13 +1152,13 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.IN8_Sig.AutoSize = false;
             this.IN8_Sig.Location = new System.Drawing.Point(428, 8);
             this.IN8_Sig.Name = "IN8_Sig";
-            this.IN8_Sig.Size = new System.Drawing.Size(140, 20);
+            this.IN8_Sig.Size = new System.Drawing.Size(120, 20);
             this.IN8_Sig.Text = "--";
             this.IN8_Sig.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.radekIN8_MouseDoubleClick);
             // 
             // IN8_cb_Test
             // 
-            this.IN8_cb_Test.Location = new System.Drawing.Point(573, 3);
+            this.IN8_cb_Test.Location = new System.Drawing.Point(553, 3);
             this.IN8_cb_Test.Name = "IN8_cb_Test";
             this.IN8_cb_Test.Size = new System.Drawing.Size(105, 30);
             this.IN8_cb_Test.Items.Add(ZmenaJazyka.vratJedenText("GALNOREL_8IN_TEST_OFF", "GALNOREL-8IN"));
@@ -1170,9 +1170,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             // 
             this.IN8_bt_Deblock.Barva_pozadi = WinForm_GUI_Komponenty.Konstanty.oranzova;
             this.IN8_bt_Deblock.Barva_text = WinForm_GUI_Komponenty.Konstanty.bila;
-            this.IN8_bt_Deblock.Location = new System.Drawing.Point(683, 3);
+            this.IN8_bt_Deblock.Location = new System.Drawing.Point(663, 3);
             this.IN8_bt_Deblock.Name = "IN8_bt_Deblock";
-            this.IN8_bt_Deblock.Size = new System.Drawing.Size(82, 30);
+            this.IN8_bt_Deblock.Size = new System.Drawing.Size(102, 30);
             this.IN8_bt_Deblock.text = ZmenaJazyka.vratJedenText("GALNOREL_8IN_bt_Deblock", "GALNOREL-8IN");
             this.IN8_bt_Deblock.Click += new System.EventHandler(this.IN8_bt_Deblock_Click);
             // 
