@@ -150,12 +150,7 @@ namespace pokus22.Tests
                     CekejNaData(kom);
                     Uloz(kom, 0, "CERPADLO");
                     GlobalProm.provedl = "Tester";
-                    Par.cestaSoubor = soubor;
-                    reference_PDF_Protkol.chyba = null;
-                    Par.pozExportPDF = true;
-                    Prostredi.Cekej(() => reference_PDF_Protkol.chyba != null);
-                    Assert.Equal("", reference_PDF_Protkol.chyba);
-                    string text = Prostredi.TextPdf(soubor);
+                    string text = Prostredi.Export(soubor, () => { Par.cestaSoubor = soubor; Par.pozExportPDF = true; });
                     Assert.Contains("8IN-230145", text);
                     Assert.Contains("ROZVADEC", text);
                     Assert.Contains("CERPADLO", text);

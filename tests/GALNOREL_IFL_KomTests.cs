@@ -127,12 +127,7 @@ namespace pokus22.Tests
                 {
                     Pripoj(zarizeni);
                     CekejNaNazvy();
-                    Par.cestaSoubor = soubor;
-                    reference_PDF_Protkol.chyba = null;
-                    Par.pozExportPDF = true;
-                    Prostredi.Cekej(() => reference_PDF_Protkol.chyba != null);
-                    Assert.Equal("", reference_PDF_Protkol.chyba);
-                    string text = Prostredi.TextPdf(soubor);
+                    string text = Prostredi.Export(soubor, () => { Par.cestaSoubor = soubor; Par.pozExportPDF = true; });
                     Assert.Contains("IFL-220317", text);
                     Assert.Contains("INPUT", text);
                 }

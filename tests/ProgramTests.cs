@@ -32,8 +32,13 @@ namespace pokus22.Tests
             }
         }
 
-        public static string TextPdf(string soubor)
+        /// <summary>Asks the thread for the protocol at soubor as the window does, waits for it and returns its text.</summary>
+        public static string Export(string soubor, Action pozadavek)
         {
+            reference_PDF_Protkol.chyba = null;
+            pozadavek();
+            Cekej(() => reference_PDF_Protkol.chyba != null);
+            Assert.Equal("", reference_PDF_Protkol.chyba);
             using (var pdf = PdfDocument.Open(soubor))
                 return string.Join(" ", pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
         }
