@@ -20,16 +20,26 @@ namespace pokus22.Tests
             Assert.True(new ZmenaJazyka().vycti_slovnik_z_lang());
         }
 
-        /// <summary>Pumps the window messages until the condition holds.</summary>
+        /// <summary>
+        /// Pumps the window messages until the condition holds. A list that the communication
+        /// thread changes while the condition reads it is read again on the next pass.
+        /// </summary>
         public static void Cekej(Func<bool> podminka, int sekund = 30)
         {
             DateTime konec = DateTime.Now.AddSeconds(sekund);
-            while (!podminka())
+            while (!Plati(podminka))
             {
                 Assert.True(DateTime.Now < konec, "timed out");
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        private static bool Plati(Func<bool> podminka)
+        {
+            try { return podminka(); }
+            catch (InvalidOperationException) { return false; }
+            catch (ArgumentOutOfRangeException) { return false; }
         }
 
         /// <summary>Asks the thread for the protocol at soubor as the window does, waits for it and returns its text.</summary>
