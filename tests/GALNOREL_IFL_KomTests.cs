@@ -127,9 +127,10 @@ namespace pokus22.Tests
                 {
                     Pripoj(zarizeni);
                     CekejNaNazvy();
+                    Prostredi.Cekej(() => Par.vstupy[1].meri_se);
                     string text = Prostredi.Export(soubor, () => { Par.cestaSoubor = soubor; Par.pozExportPDF = true; });
                     Assert.Contains("IFL-220317", text);
-                    Assert.Contains("INPUT", text);
+                    Assert.Contains("IN 2 INPUT 2 " + ZmenaJazyka.vratJedenText("Porucha", "Protokol"), text);
                 }
                 finally
                 {
@@ -140,7 +141,7 @@ namespace pokus22.Tests
         }
 
         [Fact]
-        public void NezmameZarizeni_HlasiIFL_NezZar()
+        public void NeznameZarizeni_HlasiIFL_NezZar()
         {
             using (var zarizeni = new StandIn("GALNOREL_IFL_Stub", "--ident IFL9"))
             {

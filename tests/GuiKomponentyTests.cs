@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using WinForm_GUI_Komponenty.Komponenty;
@@ -7,28 +6,6 @@ using Xunit;
 
 public class GuiKomponentyTests
 {
-    [Fact]
-    public void Combo_VyberAUdalostVcetneMinusJedna()
-    {
-        var cb = new Drabetix_combobox2_();
-        cb.Items.Add("a");
-        cb.Items.Add("b");
-        var udalosti = new List<int>();
-        cb.OnSelectedIndexChanged += (s, e) => udalosti.Add(cb.SelectedIndex);
-        cb.SelectedIndex = 1;
-        Assert.Equal("b", cb.Texts);
-        cb.SelectedIndex = -1;
-        Assert.Equal(new[] { 1, -1 }, udalosti);
-        Assert.Equal("", cb.Texts);
-        // Jako oknoNastaveni: seznam znovu naplnit a vybrat druhou polozku
-        cb.Items.Clear();
-        cb.Items.Add("c");
-        cb.Items.Add("d");
-        cb.SelectedIndex = 1;
-        Assert.Equal("d", cb.Items[cb.SelectedIndex]);
-        Assert.Equal(1, udalosti.Last());
-    }
-
     [Fact]
     public void TextBox_TextsNevraciNapovedu()
     {

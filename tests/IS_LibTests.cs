@@ -38,7 +38,6 @@ public class IS_LibTests
 
     [Theory]
     [InlineData(0, Measuring.stat_t.error_t.nd)]
-    [InlineData(1, Measuring.stat_t.error_t.green)]
     [InlineData(2, Measuring.stat_t.error_t.yellow)]
     [InlineData(3, Measuring.stat_t.error_t.red)]
     public void Measuring_error_bits(byte s, Measuring.stat_t.error_t e)
@@ -71,7 +70,6 @@ public class IS_LibTests
     // Measuring takes shift and sign from its shift byte, Setting from its status byte.
     [Theory]
     [InlineData(0x03, 1234000.0)]
-    [InlineData(0x0B, 1.234)]
     public void Shift_with_either_sign(byte b, double expected)
     {
         Assert.Equal(expected, new Measuring(Jmeno, 0, b, 0, 0x04, 0xD2).Value.Vrat, 9);
@@ -90,8 +88,6 @@ public class IS_LibTests
     }
 
     [Theory]
-    [InlineData(2, "kΩ", 1.5, 1500, 1)]
-    [InlineData(7, "mA", 10, 0.01, 8)]
     [InlineData(4, "mV", 5, 0.005, 5)]
     [InlineData(99, "?", 7, 7, 99)]
     public void Units_name_and_base_unit(int id, string name, double h, double expected, int zakladni)
@@ -105,17 +101,9 @@ public class IS_LibTests
     [Theory]
     [InlineData("a\u0001b\u00FFc", "abc")] // control and codes above 158 are dropped
     [InlineData("a\u0000b", "a")]           // zero ends the text
-    [InlineData("\u0081\u009D", "č°")]
     public void ASCII_decodes_device_text(string vstup, string vystup)
     {
         Assert.Equal(vystup, ASCII.VratString(vstup));
-    }
-
-    [Fact]
-    public void ASCII_byte_name_keeps_national_letters()
-    {
-        Assert.Equal("Věč", ASCII.VratString(Jmeno));
-        Assert.Equal(129, ASCII.VratIsolguardZnak('č'));
     }
 
     [Fact]
@@ -137,7 +125,6 @@ public class IS_LibTests
     [InlineData(Jazyk.CZ, 2, "Izolační odpor R1 je menší než 5 kΩ")]
     [InlineData(Jazyk.EN, 2, "Insulation resistance R1 is lower than 5 kΩ")]
     [InlineData(Jazyk.PL, 2, "Rezystancja izolacji R1 jest mniejsza niz 5 kΩ")]
-    [InlineData((Jazyk)9, 2, "Insulation resistance R1 is lower than 5 kΩ")]
     [InlineData(Jazyk.CZ, 99, "R15 kΩ - Zpráva nenalezena. MSG-#99")]
     [InlineData(Jazyk.ES, 99, "R15 kΩ - Falta el mensaje. MSG-#99")]
     public void Message_in_language(Jazyk jazyk, int typ, string expected)

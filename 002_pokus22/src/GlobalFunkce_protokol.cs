@@ -45,7 +45,7 @@ namespace pokus22
                     vstupy.Add(new[] { T("Vstup"), T("Stav"), T("PoruchaPri"), T("Kvitace"), T("Signalizace"), T("Zobrazeni"), T("TextOK"), T("TextFA") });
                     // The values are read as GALNOREL_8IN shows them: state 0 closed, 1 opened;
                     // fault when 1 closed, 0 opened; -1 (not read yet) as "--".
-                    foreach (GALNOREL8_IN_Kom.IN v in GALNOREL8_IN_Par.vstupy ?? new List<GALNOREL8_IN_Kom.IN>())
+                    foreach (GALNOREL8_IN_Kom.IN v in GALNOREL8_IN_Par.vstupy)
                     {
                         vstupy.Add(new[] {
                             "IN " + v.id,

@@ -1208,9 +1208,8 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
         /// <summary>
         /// The message is chosen from the error key in vysledek.chyba. Any other key, including
-        /// the empty one left by a step that sets none, shows the
-        /// "Vypadek" text and sends the machine back to waiting for a new start. A listed key
-        /// retries from identifikace instead.
+        /// the empty one left by a step that sets none, shows the "Vypadek" text and sends the
+        /// machine back to waiting for a new start. A listed key retries from identifikace instead.
         /// </summary>
         private void ChybaKomunikace()
         {
