@@ -400,8 +400,8 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.drabetixPanelH3.Controls.Add(this.lStatus);
             this.drabetixPanelH3.Controls.Add(this.lStav);
             this.drabetixPanelH3.Controls.Add(this.lChyba_Kdyz);
-            this.drabetixPanelH3.Controls.Add(this.lEndError);
             this.drabetixPanelH3.Controls.Add(this.lSignalizace);
+            this.drabetixPanelH3.Controls.Add(this.lEndError);
             this.drabetixPanelH3.Controls.Add(this.lTestMod);
             this.drabetixPanelH3.Controls.Add(this.lDeblock);
             this.drabetixPanelH3.Ramecek = WinForm_GUI_Komponenty.Konstanty.oranzova;
@@ -443,7 +443,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             this.lEndError.AutoSize = false;
             this.lEndError.Location = new System.Drawing.Point(323, 5);
             this.lEndError.Name = "lEndError";
-            this.lEndError.Size = new System.Drawing.Size(100, 20);
+            this.lEndError.Size = new System.Drawing.Size(108, 20);
             // 
             // lSignalizace
             // 
