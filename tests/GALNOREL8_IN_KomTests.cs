@@ -85,6 +85,8 @@ namespace pokus22.Tests
                     Assert.Equal(new[] { GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED, GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE, GALNOREL8_IN_Kom.IN_FAULT_COLOR_YELLOW, GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON, GALNOREL8_IN_Kom.DI_FAULT },
                         new int[] { v.fault_stat, v.fault_type, v.fault_color, v.fault_acoustic, v.display });
                     Prostredi.Cekej(() => Par.PocetZapisu == "42");
+                    // The window reports the store once the module has confirmed it.
+                    Assert.True(kom.nove_nastaveni_Ulozeno);
                     // A second save of the same input is accepted too.
                     Uloz(kom, 0, "DRUHY");
                     Prostredi.Cekej(() => Par.PocetZapisu == "43");
@@ -109,9 +111,32 @@ namespace pokus22.Tests
                     Par.writePlace = "HALA 2";
                     Par.pozNovyNazev = true;
                     Prostredi.Cekej(() => Par.readPlace == "HALA 2");
+
+                    // The line carries ASCII only, so the module echoes "HALA ?": an error, not a crash.
+                    Par.writePlace = "HALA č";
+                    Par.pozNovyNazev = true;
+                    Prostredi.Cekej(() => Par.jeChyba);
+                    Assert.Equal(ZmenaJazyka.vratJedenText("Vypadek", "GALNOREL-8IN"), Par.Chyba_text);
                 }
                 finally { Ukonci(); }
             }
+        }
+
+        [Fact]
+        public void Odpojeni_PredOtevrenimPortu_VlaknoBeziDal()
+        {
+            try
+            {
+                Prostredi.Slovnik();
+                oknoPGM.zobrazOkno = oknoPGM.oknaPodprogramu.GALNOREL8_IN;
+                GlobalProm.bezici_podprogram = new GlobalProm.podprogram("GALNOREL-8IN SetUp");
+                // As bt_GALNOREL8_Disc_Click before any port was opened.
+                Par.poz_Ukoncit_kom = true;
+                new GALNOREL8_IN_Kom();
+                Prostredi.Cekej(() => !Par.poz_Ukoncit_kom);
+                Assert.True(Par.vlaknoKomBezi);
+            }
+            finally { Ukonci(); }
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using UglyToad.PdfPig;
@@ -98,6 +100,34 @@ namespace pokus22.Tests
                 Assert.True(nastaveni.IsDisposed);
                 Assert.Contains(GlobalProm.bezici_podprogram.Name, okno.Text);
                 okno.Close();
+            }
+        }
+
+        [Fact]
+        public void Nastaveni_PrazdneJmenoPonechaVychozihoUzivatele()
+        {
+            Prostredi.Slovnik();
+            var nastaveni = (ApplicationSettingsBase)typeof(oknoNastaveni).Assembly.GetType("pokus22.Properties.Settings").GetProperty("Default").GetValue(null);
+            object puvodni = nastaveni["VychoziUser"];
+            try
+            {
+                // No default user stored: the empty box shows the prompt as its placeholder.
+                nastaveni["VychoziUser"] = "";
+                GlobalProm.bezici_podprogram = new GlobalProm.podprogram("Nastavení");
+                using (var okno = new oknoNastaveni())
+                {
+                    okno.Show();
+                    Control ulozit = okno.Controls.Find("bt_Nastaveni_Save", true).Single();
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ulozit, new object[] { EventArgs.Empty });
+                    Assert.Equal("", nastaveni["VychoziUser"]);
+                }
+            }
+            finally
+            {
+                nastaveni["VychoziUser"] = puvodni;
+                nastaveni.Save();
+                foreach (Form f in Application.OpenForms.OfType<DRABETIX_GUI.DrabetixMessageBox>().ToList())
+                    f.Close();
             }
         }
     }

@@ -46,7 +46,7 @@ namespace pokus22
             else
             {
                 string text, nadpis;
-                // Both branches load the same message keys and build the same box.
+                // Both branches load the same message keys; each box takes its own language.
                 if (vybrany_jazyk == Jazyky.cestina)
                 {
                     text = ZmenaJazyka.vratJedenText("Mess_GenChybyUser", "Mess");
@@ -58,7 +58,7 @@ namespace pokus22
                     text = ZmenaJazyka.vratJedenText("Mess_GenChybyUser", "Mess");
                     nadpis = ZmenaJazyka.vratJedenText("Mess_GenChybyUserName", "Mess");
 
-                    new DRABETIX_GUI.DrabetixMessageBox(text, nadpis, DRABETIX_GUI.DrabetixMessageBox.tlacitko.OK, DRABETIX_GUI.DrabetixMessageBox.icon.warning, DRABETIX_GUI.DrabetixMessageBox.beep.ok, DRABETIX_GUI.DrabetixMessageBox.barva.oranzova, DRABETIX_GUI.DrabetixMessageBox.jazyk.cestina).Show();
+                    new DRABETIX_GUI.DrabetixMessageBox(text, nadpis, DRABETIX_GUI.DrabetixMessageBox.tlacitko.OK, DRABETIX_GUI.DrabetixMessageBox.icon.warning, DRABETIX_GUI.DrabetixMessageBox.beep.ok, DRABETIX_GUI.DrabetixMessageBox.barva.oranzova, DRABETIX_GUI.DrabetixMessageBox.jazyk.anglictina).Show();
                 }
 
 

@@ -114,7 +114,7 @@ namespace pokus22
             TEXT5 = ZmenaJazyka.vratJedenText("Info_TCP_Tex5", "opgm");
 
             Info_TCP_Text.Text = TEXT1 + System.Environment.NewLine + TEXT2 + System.Environment.NewLine + TEXT3 + System.Environment.NewLine + TEXT4 + System.Environment.NewLine + TEXT5
-                + System.Environment.NewLine
+                + System.Environment.NewLine + System.Environment.NewLine
                 + ZmenaJazyka.vratJedenText("Info_Vytvo", "opgm");
             
             ISOL_M_Info_Nazev.Text = ZmenaJazyka.vratJedenText("ISOL_Info", "opgm");

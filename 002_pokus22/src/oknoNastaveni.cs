@@ -118,15 +118,15 @@ namespace pokus22
                         break;
                 }
 
-                // With the box left empty, the placeholder is saved, which by then holds the
-                // current default user or the translated prompt text.
+                // With the box left empty, the current default user is kept; the placeholder may
+                // hold the translated prompt text instead.
                 if (tb_VychUziv.Texts != null && tb_VychUziv.Texts != "")
                 {
                     Properties.Settings.Default.VychoziUser = tb_VychUziv.Texts;
                 }
                 else
                 {
-                    Properties.Settings.Default.VychoziUser = tb_VychUziv.PlaceholderText;
+                    Properties.Settings.Default.VychoziUser = GlobalProm.provedl;
                 }
 
                 switch (cb_LangProtokol.SelectedIndex)

@@ -165,10 +165,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                             try
                             {
                                 ports = SerialPort.GetPortNames();
-                                // The list is rebuilt only when the number of ports changes. If
-                                // one port is swapped for another, the count stays the same and
-                                // the old list stays.
-                                if (ports.Length != GALNOREL8_IN_Par.COMPort.Count)
+                                // The list is rebuilt whenever the port names change, so a port
+                                // swapped for another is picked up too.
+                                if (!ports.SequenceEqual(GALNOREL8_IN_Par.COMPort))
                                 {
                                     GALNOREL8_IN_Par.COMPort.Clear();
                                     foreach (string port in ports)
@@ -187,10 +186,15 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                     // 57600 baud, 8 data bits, even parity, 1 stop bit. The 500 ms timeouts decide
                     // how long each ReadLine in Query can block. If Open throws, the step stays at
-                    // inicializace and tries again on the next pass.
+                    // inicializace and tries again on the next pass. A port left open by an error
+                    // that went back to waiting is closed before it is opened again.
                     case GALNOREL8_IN_Par.krok_algo.inicializace:
                         try
                         {
+                            if (serialPort != null && serialPort.IsOpen == true)
+                            {
+                                serialPort.Close();
+                            }
                             serialPort = new SerialPort(GALNOREL8_IN_Par.COM, 57600, Parity.Even, 8, StopBits.One)
                             {
                                 Handshake = Handshake.None,
@@ -435,7 +439,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                 if (res.read[6].stat == READ_STAT_OK)
                                     GALNOREL8_IN_Par.infoIsol.IS_Auto_Speed_Support = res.read[6].text;
                                 else
-                                    GALNOREL8_IN_Par.infoIsol.IS_Auto_Speed_ON = res.read[6].text;
+                                    GALNOREL8_IN_Par.infoIsol.IS_Auto_Speed_Support = res.read[6].text;
 
                                 if (res.read[7].stat == READ_STAT_OK)
                                     GALNOREL8_IN_Par.infoIsol.IS_Auto_Speed_ON = res.read[7].text;
@@ -761,13 +765,14 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                 else
                                 {
                                     // One failed input stops the loop. The break only leaves the
-                                    // for loop, so dataVyctena is still set and the request
-                                    // dispatch below still runs.
+                                    // for loop; the check below then keeps the step that
+                                    // ChybaKomunikace chose.
                                     ChybaKomunikace();
                                     break;
                                 }
                             }
                         }
+                        if (GALNOREL8_IN_Par.krok != GALNOREL8_IN_Par.krok_algo.vycti_nastaveni_kanalu) break;
 
                         GALNOREL8_IN_Par.dataVyctena = true;
 
@@ -785,21 +790,22 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                         break;
 
                     // Sends TESTSET only for inputs flagged test_change. The flag is cleared only
-                    // when the module replies with exactly "OK", so a failed input is resent on
-                    // the next request.
+                    // when the module replies with exactly "OK" and the mode sent is still the one
+                    // asked for, so a failed input or a newer request is sent on the next one.
                     case GALNOREL8_IN_Par.krok_algo.nastav_testovaciRezim:
                         for (int i = 0; i < vstup.Count; i++)
                         {
                             if (vstup[i].test_change)
                             {
-                                res = Query("TESTSET " + vstup[i].id.ToString() + " " + vstup[i].test.ToString());
+                                int test = vstup[i].test;
+                                res = Query("TESTSET " + vstup[i].id.ToString() + " " + test.ToString());
                                 if ((res.stat == READ_STAT_OK) && (res.read[0].text == "OK"))
                                 {
                                     lock (vstup)
                                     {
                                         IN pom = new IN();
                                         pom = vstup[i];
-                                        pom.test_change = false;
+                                        pom.test_change = pom.test != test;
                                         vstup[i] = pom;
                                     }
                                 }
@@ -1027,10 +1033,17 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                         if (res.stat == READ_STAT_OK)
                         {
                             // The module must answer "OK: " followed by the same text. Any other
-                            // answer throws on this thread and is not caught.
-                            if (res.read[0].text != "OK: " + GALNOREL8_IN_Par.writePlace)
-                                throw new InvalidOperationException("New text of the place is not written correctly!");
-                            Proved_Ulozeni_do_EEPROM();
+                            // answer is reported as a communication error.
+                            try
+                            {
+                                if (res.read[0].text != "OK: " + GALNOREL8_IN_Par.writePlace)
+                                    throw new InvalidOperationException("New text of the place is not written correctly!");
+                                Proved_Ulozeni_do_EEPROM();
+                            }
+                            catch (InvalidOperationException)
+                            {
+                                ChybaKomunikace();
+                            }
                         }
                         else
                         {
@@ -1132,6 +1145,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                 {
                                     GALNOREL8_IN_Par.krok = GALNOREL8_IN_Par.krok_po_EEPROm;
                                     GALNOREL8_IN_Par.ukonciCekani = true;
+                                    nove_nastaveni_Ulozeno = true;
                                 }
                                 else
                                 {
@@ -1177,11 +1191,10 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                     dalsiKrok(GALNOREL8_IN_Par.krok_algo.ukoncuji);
                 }
 
-                // serialPort.Close is called here with no null check. If this flag is set before a
-                // port was ever opened, the call throws.
+                // There is no port to close if this flag is set before a port was ever opened.
                 if (GALNOREL8_IN_Par.poz_Ukoncit_kom)
                 {
-                    serialPort.Close();
+                    serialPort?.Close();
                     GALNOREL8_IN_Par.resetObjektu();
                     dalsiKrok(GALNOREL8_IN_Par.krok_algo.cekej_na_zahajeni);
                     GALNOREL8_IN_Par.poz_Ukoncit_kom = false;

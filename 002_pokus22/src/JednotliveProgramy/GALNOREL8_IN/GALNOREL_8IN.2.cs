@@ -14,9 +14,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
         {
             if (!GALNOREL8_IN_Par.komPripojeno) // Prerušené nebo neexistující spojení
             {
-                // Only the number of entries is compared. If a port list has the same count but
-                // different names, the old entries stay in the combobox.
-                if (cb_GALNOREL8_COM.Items.Count != GALNOREL8_IN_Par.COMPort.Count) // Chybějící prvek z výčtu EKOM modulů
+                // The entries are compared by name, so a port list with the same count but
+                // different names replaces the old entries too.
+                if (!cb_GALNOREL8_COM.Items.Cast<string>().SequenceEqual(GALNOREL8_IN_Par.COMPort)) // Chybějící prvek z výčtu EKOM modulů
                 {
                     // Clearing and refilling resets the selection. The user picks again after the
                     // port list changes.
@@ -60,7 +60,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                 bt_GALNOREL8_Disc.Barva_pozadi = Konstanty.seda;
                 bt_GALNOREL8_Disc.BorderColor = Konstanty.seda;
                 bt_GALNOREL8_Disc.BorderFocusColor = Konstanty.seda;
-                bt_GALNOREL8_CONN.Barva_text = Konstanty.bila;
+                bt_GALNOREL8_Disc.Barva_text = Konstanty.bila;
 
                 // neni_definovano and odpojeno both show the StatNekom text. A state not listed
                 // here leaves the label text unchanged. The same switch is repeated in the
@@ -843,6 +843,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                         GALNOREL8_IN_Kom.nove_nastaveni_Ulozeno = false;
 
                         DrabetixMessageBox m = new DrabetixMessageBox(ZmenaJazyka.vratJedenText("VseUlozeno", "GALNOREL-8IN"), "GALNOREL-8IN", DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.info, DrabetixMessageBox.beep.systemOK, DrabetixMessageBox.barva.modra, DrabetixMessageBox.jazyk.cestina);
+                        m.ShowDialog();
                     }
                 }
                 catch

@@ -155,7 +155,7 @@ public partial class GALNOREL_8IN : Form
     {
         try
         {
-            var saveFileDialog = new SaveFileDialog
+            using var saveFileDialog = new SaveFileDialog
             {
                 CheckPathExists = true,
                 Title = " Save Protocol GALNOREL8-IN " + GALNOREL8_IN_Par.SerNum,
@@ -170,7 +170,7 @@ public partial class GALNOREL_8IN : Form
             // The protocol is only requested once both the file dialog and the Export dialog
             // return OK; setting pozExportPDF and cestaSoubor hands the job to whatever polls
             // GALNOREL8_IN_Par.
-            var export = new Export();
+            using var export = new Export();
             export.ShowDialog();
             if (export.DialogResult == DialogResult.OK)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DRABETIX_GUI;
 using KomAlgo.GALNOREL_IFL_DELTA;
@@ -61,7 +62,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
 
         private void Reprint(object sender, EventArgs e)
         {
-            if (cb_IFL_COM.Items.Count != GALNOREL_IFL_DELTA_Par.COMPort.Count)
+            if (!cb_IFL_COM.Items.Cast<string>().SequenceEqual(GALNOREL_IFL_DELTA_Par.COMPort))
             {
                 cb_IFL_COM.Items.Clear();
                 foreach (string sCOM in GALNOREL_IFL_DELTA_Par.COMPort)
@@ -168,7 +169,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
 
         private void bt_IFL_Export_Click(object sender, EventArgs e)
         {
-            var saveFileDialog = new SaveFileDialog
+            using var saveFileDialog = new SaveFileDialog
             {
                 CheckPathExists = true,
                 Title = " Save Protocol GALNOREL-IFL DELTA " + GALNOREL_IFL_DELTA_Par.SerNum,
@@ -177,7 +178,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL_IFL_DELTA
             };
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
                 return;
-            var export = new Export();
+            using var export = new Export();
             if (export.ShowDialog() == DialogResult.OK)
             {
                 GALNOREL_IFL_DELTA_Par.cestaSoubor = saveFileDialog.FileName;

@@ -87,7 +87,7 @@ namespace pokus22.JednotliveProgramy.ISOLGUARD_Monitor
             bt_GALNOREL8_CONN.Radius_tlacitka = 0;
             bt_GALNOREL8_CONN.Size = new System.Drawing.Size(217, 53);
             bt_GALNOREL8_CONN.TabIndex = 10;
-            bt_GALNOREL8_CONN.text = "bt_GALNOREL8_Disc";
+            bt_GALNOREL8_CONN.text = "bt_GALNOREL8_CONN";
             bt_GALNOREL8_CONN.Text_Height = 53;
             bt_GALNOREL8_CONN.Text_padding_TOP = 0;
             bt_GALNOREL8_CONN.Velikost_Okraje = 2;

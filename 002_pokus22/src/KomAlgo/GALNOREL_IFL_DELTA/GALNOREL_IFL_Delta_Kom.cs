@@ -80,11 +80,10 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                                 ports = SerialPort.GetPortNames();
 
                                 //Pokud není COMPort shodný s přístroji
-                                if (ports.Length != GALNOREL_IFL_DELTA_Par.COMPort.Count)
+                                if (!ports.SequenceEqual(GALNOREL_IFL_DELTA_Par.COMPort))
                                 {
-                                    // The list is rebuilt only when the number of ports changes. A
-                                    // port swapped for another keeps the count and is not picked
-                                    // up.
+                                    // The list is rebuilt whenever the port names change, so a
+                                    // port swapped for another is picked up too.
                                     GALNOREL_IFL_DELTA_Par.COMPort.Clear();
                                     foreach (string port in ports)
                                     {
