@@ -22,7 +22,7 @@ namespace IS_Lib
 
 			for (int i = 0; i < str.Length; i++)
 			{
-				int s = (int)str[i];
+				int s = str[i];
 
 				if (s == 00)
 				{ break; } //ukonceni textu na 0
@@ -111,9 +111,9 @@ namespace IS_Lib
 		/// <summary>
 		/// Vrati kod znaku Isolguard pro zadany znak
 		/// </summary>
-		/// <param name="str"></param>
+		/// <param name="znak"></param>
 		/// <returns></returns>
-		public static int VratIsolguardZnak(int str)
+		public static int VratIsolguardZnak(int znak)
 		{
 			// This is the inverse of VratString. It takes a Unicode code point and returns the
 			// device code, or '?' (63) when the character has no mapping. Example: 'č' (269) gives
@@ -122,14 +122,14 @@ namespace IS_Lib
 
 			// Printable ASCII passes through unchanged, so '^' maps to itself. On the way back
 			// VratString then shows it as ϑ.
-			if ((str >= 0x20) && (str <= 0x7e))
+			if ((znak >= 0x20) && (znak <= 0x7e))
 			{
-				vysl = str;
+				vysl = znak;
 			}
 			else
 			{
 				{
-					switch (str)
+					switch (znak)
 					{
 						case 977: //ϑ
 							vysl = '^';
@@ -231,7 +231,7 @@ namespace IS_Lib
 							vysl = 158;
 							break;
 						default:
-							vysl = (int)'?';
+							vysl = '?';
 							break;
 					}
 				}

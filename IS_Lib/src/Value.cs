@@ -16,8 +16,8 @@ namespace IS_Lib
 		/// </summary>
 		/// <param name="hodnota"></param>
 		/// <param name="shift"></param>
-		/// <param name="sigh"></param>
-		public Value(ushort hodnota, int shift, int sigh)
+		/// <param name="sign"></param>
+		public Value(ushort hodnota, int shift, int sign)
 		{
 
 			// The raw word is kept so that the marker values 32768 and 32769 can be recognised
@@ -26,7 +26,7 @@ namespace IS_Lib
 
 			// Sign 0 multiplies and any other value divides. Example: raw 1234 with shift 2 gives
 			// 123400 for sign 0 and 12.34 for sign 1.
-			if (sigh == 0)
+			if (sign == 0)
 				_Value = hodnota * Math.Pow(10, shift);
 			else //minus
 				_Value = hodnota * Math.Pow(10, -1 * shift);

@@ -34,9 +34,9 @@ namespace WinForm_GUI_Komponenty.Komponenty
             get
             {
                 Rectangle r = base.DisplayRectangle;
-                int b = borderSize, s = underlineStyle ? 0 : borderSize + borderRadius / 3;
+                int s = underlineStyle ? 0 : borderSize + borderRadius / 3;
                 return Rectangle.FromLTRB(Math.Max(r.Left, s), Math.Max(r.Top, s),
-                    Math.Min(r.Right, Width - s), Math.Min(r.Bottom, Height - b));
+                    Math.Min(r.Right, Width - s), Math.Min(r.Bottom, Height - borderSize));
             }
         }
 
