@@ -149,7 +149,7 @@ namespace pokus22
             this.bt_Export.TabIndex = 1;
             this.bt_Export.Text = "Generuj protokol";
             this.bt_Export.UseVisualStyleBackColor = false;
-            this.bt_Export.Click += new System.EventHandler(this.bt_GALNOREL8_Export_Click);
+            this.bt_Export.Click += new System.EventHandler(this.bt_Export_Click);
             // 
             // lGenerovani_Protkolu
             // 

@@ -22,7 +22,7 @@ namespace pokus22
             this.Close();
         }
 
-        private void bt_GALNOREL8_Export_Click(object sender, EventArgs e)
+        private void bt_Export_Click(object sender, EventArgs e)
         {
             // Texts is compared with "" before the null check, so a null value reaches the else
             // branch. Only a non-empty name lets the export proceed.
@@ -82,14 +82,14 @@ namespace pokus22
                 tb_Generoval.Texts = pokus22.Properties.Settings.Default.VychoziUser;
 
             lVyberJazyk.Text = ZmenaJazyka.vratJedenText("lVyberJazyk", "gen");
-            string lang1 = ZmenaJazyka.vratJedenText("Lang_Cestina", "gen");
-            string lang2 = ZmenaJazyka.vratJedenText("Lang_Anglictina", "gen");
+            string lang_Cestina = ZmenaJazyka.vratJedenText("Lang_Cestina", "gen");
+            string lang_Anglictina = ZmenaJazyka.vratJedenText("Lang_Anglictina", "gen");
 
             // The designer's fixed items are replaced with localized names, keeping Czech at index
             // 0 and English at index 1.
             cbJazykProtokolu.Items.Clear();
-            cbJazykProtokolu.Items.Add(lang1);
-            cbJazykProtokolu.Items.Add(lang2);
+            cbJazykProtokolu.Items.Add(lang_Cestina);
+            cbJazykProtokolu.Items.Add(lang_Anglictina);
 
             // Only the exact setting "CS" selects Czech. Any other value, including empty, selects
             // English.

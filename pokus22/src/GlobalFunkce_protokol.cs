@@ -221,7 +221,7 @@ namespace pokus22
             {
                 // This message box is always in English with a fixed title, because the dictionary
                 // itself may be unavailable at this point.
-                DrabetixMessageBox hlaska = new DrabetixMessageBox(err.ToString(), "Error_Lang", DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.ERROR, DrabetixMessageBox.beep.DEFAULT, default(DrabetixMessageBox.barva), DrabetixMessageBox.jazyk.EN);
+                DrabetixMessageBox hlaska = new DrabetixMessageBox(err.ToString(), "Error_Lang", DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.ERROR, DrabetixMessageBox.beep.DEFAULT, DrabetixMessageBox.barva.oranzova, DrabetixMessageBox.jazyk.EN);
                 hlaska.ShowDialog();
                 return false;
             }
@@ -235,17 +235,17 @@ namespace pokus22
         /// </summary>
         public static void vrat_jeden_Text(ref vysledek_Zmena_Jazyka vysledek)
         {
-            string ok = vysledek.nazev_Okna;
-            string m = vysledek.nazev_textu;
+            string okno = vysledek.nazev_Okna;
+            string misto = vysledek.nazev_textu;
 
-            foreach (var i in slovnik)
+            foreach (var polozka in slovnik)
             {
-                if (ok == i.okno && m == i.misto)
+                if (okno == polozka.okno && misto == polozka.misto)
                 {
-                    vysledek.nazev_Okna = i.okno;
-                    vysledek.nazev_textu = i.misto;
-                    vysledek.text_CS = i.cesky;
-                    vysledek.text_EN = i.anglicky;
+                    vysledek.nazev_Okna = polozka.okno;
+                    vysledek.nazev_textu = polozka.misto;
+                    vysledek.text_CS = polozka.cesky;
+                    vysledek.text_EN = polozka.anglicky;
                     vysledek.vysledek = true;
                     vysledek.vykonavam_prikaz = false;
                     break;

@@ -152,7 +152,7 @@ namespace pokus22
             this.drabetix_mail.TabIndex = 18;
             this.drabetix_mail.TabStop = true;
             this.drabetix_mail.Text = "info@drabetix.example";
-            this.drabetix_mail.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.drabetix_mail.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.drabetix_mail_LinkClicked);
             // 
             // drabetix_web
             // 
@@ -166,7 +166,7 @@ namespace pokus22
             this.drabetix_web.TabIndex = 17;
             this.drabetix_web.TabStop = true;
             this.drabetix_web.Text = "https://www.drabetix.example/";
-            this.drabetix_web.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.drabetix_web.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.drabetix_web_LinkClicked);
             // 
             // verDBpgm
             // 

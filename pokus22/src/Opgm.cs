@@ -44,7 +44,7 @@ namespace pokus22
             // each panel shows the same version and info captions.
             String verze_podPGM = ZmenaJazyka.vratJedenText("Verze_podpgm","opgm");
             String verze_COM = ZmenaJazyka.vratJedenText("Verze_COM", "opgm");
-            String inform_COM = ZmenaJazyka.vratJedenText("InfoPodPGM", "opgm");
+            String info_podPGM = ZmenaJazyka.vratJedenText("InfoPodPGM", "opgm");
 
             title = ZmenaJazyka.vratJedenText("Title", "opgm");
 
@@ -75,7 +75,7 @@ namespace pokus22
             IFLDelta_Info_Text.Text = ZmenaJazyka.vratJedenText("IFLDelta_Info_Text", "opgm");
             Verze_pgmIFL.Text = verze_podPGM;
             verze_VlaknaIFL.Text = verze_COM;
-            Info_pgm_IFL.Text = inform_COM;
+            Info_pgm_IFL.Text = info_podPGM;
 
             TEXT1 = ZmenaJazyka.vratJedenText("Info_IFLDelta_Text1", "opgm");
             TEXT2 = ZmenaJazyka.vratJedenText("Info_IFLDelta_Text2", "opgm");
@@ -90,7 +90,7 @@ namespace pokus22
             GALNOREL8_IN_Info_Text.Text = ZmenaJazyka.vratJedenText("GALNOREL8-IN_Info_Text", "opgm");
             Verze_pgm8IN.Text = verze_podPGM;
             verze_Vlakna8IN.Text = verze_COM;
-            Info_pgm_8IN.Text = inform_COM;
+            Info_pgm_8IN.Text = info_podPGM;
 
             TEXT1 = ZmenaJazyka.vratJedenText("Info_GALNOREL8-IN_Text1", "opgm");
             TEXT2 = ZmenaJazyka.vratJedenText("Info_GALNOREL8-IN_Text2", "opgm");
@@ -105,7 +105,7 @@ namespace pokus22
             TCP_Info_Nazev .Text = ZmenaJazyka.vratJedenText("TCP_Info", "opgm");
             Verze_pgmGW.Text = verze_podPGM;
             verze_VlaknaTCP.Text = verze_COM;
-            Info_pgm_TCP.Text = inform_COM;
+            Info_pgm_TCP.Text = info_podPGM;
 
             TEXT1 = ZmenaJazyka.vratJedenText("Info_TCP_Text1", "opgm");
             TEXT2 = ZmenaJazyka.vratJedenText("Info_TCP_Text2", "opgm");
@@ -120,7 +120,7 @@ namespace pokus22
             ISOL_M_Info_Nazev.Text = ZmenaJazyka.vratJedenText("ISOL_Info", "opgm");
             Verze_pgmIsol.Text = verze_podPGM;
             verze_VlaknaIsol.Text = verze_COM;
-            Info_pgm_ISOL.Text = inform_COM;
+            Info_pgm_ISOL.Text = info_podPGM;
 
             TEXT1 = ZmenaJazyka.vratJedenText("Info_Isol_Text1", "opgm");
             TEXT2 = ZmenaJazyka.vratJedenText("Info_Isol_Text2", "opgm");
@@ -136,7 +136,7 @@ namespace pokus22
             HIGXX_Info.Text = ZmenaJazyka.vratJedenText("HIGXX_Info", "opgm");
             Verze_pgmHIGSET.Text = verze_podPGM;
             verze_VlaknaHIGSET.Text = verze_COM;
-            Info_pgm_HIGSET.Text = inform_COM;
+            Info_pgm_HIGSET.Text = info_podPGM;
 
             TEXT1 = ZmenaJazyka.vratJedenText("Info_HIGXX_Text1", "opgm");
             TEXT2 = ZmenaJazyka.vratJedenText("Info_HIGXX_Text2", "opgm");
@@ -150,7 +150,7 @@ namespace pokus22
             KMCAN_Info.Text = ZmenaJazyka.vratJedenText("KMCAN_Info_Text", "opgm");
             Verze_pgmCAN.Text = verze_podPGM;
             verze_VlaknaCAN.Text = verze_COM;
-            Info_pgm_CAN.Text = inform_COM;
+            Info_pgm_CAN.Text = info_podPGM;
 
             TEXT1 = ZmenaJazyka.vratJedenText("Info_KMCAN_Text1", "opgm");
             TEXT2 = ZmenaJazyka.vratJedenText("Info_KMCAN_Text2", "opgm");
@@ -165,7 +165,7 @@ namespace pokus22
 
             Verze_pgmETH.Text = verze_podPGM;
             verze_VlaknaETH.Text = verze_COM;
-            Info_pgm_ETH.Text = inform_COM;
+            Info_pgm_ETH.Text = info_podPGM;
             TEXT1 = ZmenaJazyka.vratJedenText("Info_ETHMonitor_Text1", "opgm");
             TEXT2 = ZmenaJazyka.vratJedenText("Info_ETHMonitor_Text2", "opgm");
             TEXT3 = ZmenaJazyka.vratJedenText("Info_ETHMonitor_Text3", "opgm");
@@ -205,14 +205,14 @@ namespace pokus22
             timerOpgm.Start();
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void drabetix_web_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Process.Start with a URL goes through the shell, so the page opens in the default
             // browser.
             System.Diagnostics.Process.Start(@"https://www.drabetix.example/");
         }
 
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void drabetix_mail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // A mailto URI opens a new message in the default mail client.
             System.Diagnostics.Process.Start(@"mailto:info@drabetix.example");

@@ -77,24 +77,24 @@ namespace pokus22
                 tb_VychUziv.PlaceholderText = ZmenaJazyka.vratJedenText("tbVyhcoziUserPlaceHolder", "nastaveni");
             }
 
-            bool uli_JEClickCombo, um_JEClickCombo;
-            string lang_Czz = ZmenaJazyka.vratJedenText("Lang_Cestina", "gen");
+            bool vybranaAnglictina, vybranaAnglictinaProtokolu;
+            string lang_Cestina = ZmenaJazyka.vratJedenText("Lang_Cestina", "gen");
             string lang_Angl = ZmenaJazyka.vratJedenText("Lang_Anglictina", "gen");
 
             // Items.Clear() drops the selection, so the chosen index is remembered first and
             // restored after the entries are re-added in the new language. Only 0 and 1 are kept;
             // any other index comes back as 1.
-            if (cb_Lang_Set.SelectedIndex == 0) uli_JEClickCombo = false; else uli_JEClickCombo = true;
+            if (cb_Lang_Set.SelectedIndex == 0) vybranaAnglictina = false; else vybranaAnglictina = true;
             cb_Lang_Set.Items.Clear();
-            cb_Lang_Set.Items.Add(lang_Czz);
+            cb_Lang_Set.Items.Add(lang_Cestina);
             cb_Lang_Set.Items.Add(lang_Angl);
-            if (uli_JEClickCombo) cb_Lang_Set.SelectedIndex = 1; else cb_Lang_Set.SelectedIndex = 0;
+            if (vybranaAnglictina) cb_Lang_Set.SelectedIndex = 1; else cb_Lang_Set.SelectedIndex = 0;
 
-            if (cb_LangProtokol.SelectedIndex == 0) um_JEClickCombo = false; else um_JEClickCombo = true;
+            if (cb_LangProtokol.SelectedIndex == 0) vybranaAnglictinaProtokolu = false; else vybranaAnglictinaProtokolu = true;
             cb_LangProtokol.Items.Clear();
-            cb_LangProtokol.Items.Add(lang_Czz);
+            cb_LangProtokol.Items.Add(lang_Cestina);
             cb_LangProtokol.Items.Add(lang_Angl);
-            if (um_JEClickCombo) cb_LangProtokol.SelectedIndex = 1; else cb_LangProtokol.SelectedIndex = 0;
+            if (vybranaAnglictinaProtokolu) cb_LangProtokol.SelectedIndex = 1; else cb_LangProtokol.SelectedIndex = 0;
 
         }
 
@@ -141,20 +141,14 @@ namespace pokus22
                 Properties.Settings.Default.Save();
                 string zprava = ZmenaJazyka.vratJedenText("Mess_Nastaveni_Ulozeno", "Mess");
                 string zpravaName = ZmenaJazyka.vratJedenText("Mess_Nastaveni_UlozenoName", "Mess");
-                DrabetixMessageBox obj;
-
-                obj = new DrabetixMessageBox(zprava, zpravaName, DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.informaceModra, DrabetixMessageBox.beep.bezZvuku, DrabetixMessageBox.barva.cervena, (DrabetixMessageBox.jazyk)jazyky.vybrany_jazyk);
-                obj.Show();
+                new DrabetixMessageBox(zprava, zpravaName, DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.informaceModra, DrabetixMessageBox.beep.bezZvuku, DrabetixMessageBox.barva.cervena, (DrabetixMessageBox.jazyk)jazyky.vybrany_jazyk).Show();
             }
             catch
             {
 
                 string zprava = ZmenaJazyka.vratJedenText("Mess_Nastavemo_NOK", "Mess");
                 string zpravaName = ZmenaJazyka.vratJedenText("Mess_Nastavemo_NOKName", "Mess");
-                DrabetixMessageBox obj;
-
-                obj = new DrabetixMessageBox(zprava, zpravaName, DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.error, DrabetixMessageBox.beep.error, DrabetixMessageBox.barva.cervena, (DrabetixMessageBox.jazyk)jazyky.vybrany_jazyk);
-                obj.Show();
+                new DrabetixMessageBox(zprava, zpravaName, DrabetixMessageBox.tlacitko.OK, DrabetixMessageBox.icon.error, DrabetixMessageBox.beep.error, DrabetixMessageBox.barva.cervena, (DrabetixMessageBox.jazyk)jazyky.vybrany_jazyk).Show();
             }
 
         }

@@ -124,8 +124,7 @@ namespace pokus22.Globalni_Pom_Tridy
             // gives step 5 and the values 0, 5, 10.
             var step = (end - start) / (count - 1);
             var interval = Enumerable.Range(0, count).Select(val => start + (val * step)).ToArray();
-            var asdsad = new List<double> (interval);
-            return asdsad;
+            return new List<double> (interval);
         }
         public static string OdstranNebezpecneZnaky(string original)
         {
