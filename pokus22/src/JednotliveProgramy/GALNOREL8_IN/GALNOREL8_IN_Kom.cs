@@ -882,18 +882,18 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                     break;
                                 }
                                 //  FA
-                                int ret;
+                                int hodnota;
                                 // FA and FC are sent as 0 or 1. Any value other than the matched
                                 // constant is sent as the other one.
-                                if (vstup[i].setting_new_load.FA == IN_FAULT_ACOUSTIC_ON) { ret = IN_FAULT_ACOUSTIC_ON; }
-                                else { ret = IN_FAULT_ACOUSTIC_OFF; }
-                                res = Query("INSETWRT " + vstup[i].id.ToString() + " FA " + ret.ToString());
+                                if (vstup[i].setting_new_load.FA == IN_FAULT_ACOUSTIC_ON) { hodnota = IN_FAULT_ACOUSTIC_ON; }
+                                else { hodnota = IN_FAULT_ACOUSTIC_OFF; }
+                                res = Query("INSETWRT " + vstup[i].id.ToString() + " FA " + hodnota.ToString());
                                 if (res.stat == READ_STAT_OK)
                                 {
                                     if (res.read[0].text.Substring(0, 2) == "FA")
                                     {
                                         read_int = Convert.ToInt32(getFrom(res.read[0].text, "FA: "));
-                                        if (read_int == ret)
+                                        if (read_int == hodnota)
                                         {
                                             answ_ok = answ_ok + 1;
                                         }
@@ -909,15 +909,15 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                     break;
                                 }
                                 //FC
-                                if (vstup[i].setting_new_load.FC == IN_FAULT_COLOR_RED) { ret = IN_FAULT_COLOR_RED; }
-                                else { ret = IN_FAULT_COLOR_YELLOW; }
-                                res = Query("INSETWRT " + vstup[i].id.ToString() + " FC " + ret.ToString());
+                                if (vstup[i].setting_new_load.FC == IN_FAULT_COLOR_RED) { hodnota = IN_FAULT_COLOR_RED; }
+                                else { hodnota = IN_FAULT_COLOR_YELLOW; }
+                                res = Query("INSETWRT " + vstup[i].id.ToString() + " FC " + hodnota.ToString());
                                 if (res.stat == READ_STAT_OK)
                                 {
                                     if (res.read[0].text.Substring(0, 2) == "FC")
                                     {
                                         read_int = Convert.ToInt32(getFrom(res.read[0].text, "FC: "));
-                                        if (read_int == ret)
+                                        if (read_int == hodnota)
                                         {
                                             answ_ok = answ_ok + 1;
                                         }
@@ -1427,7 +1427,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             try
             {
                 result.opakovani = 0;
-                result.stat = 0;
+                result.stat = READ_STAT_NO_DATA_ERROR;
                 result.text = query;
                 // The list is filled up front with 'rows' empty entries, so callers can index
                 // read[0] even after a total failure. Those entries keep text null and stat 0.
@@ -1469,7 +1469,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             {
                 // Any exception here, such as a null or closed serialPort, is reported as a failed
                 // query and is not thrown on.
-                result.stat = 0;
+                result.stat = READ_STAT_NO_DATA_ERROR;
                 return result;
             }
         }
@@ -1491,7 +1491,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                 char[] chars = result.text_crc.ToCharArray();
                 uint crc = 0;
                 // If the line has no '|', crc_inx stays 0. The checksum is then the sum of the
-                // whole line, the text is empty, and str is everything after the first character.
+                // whole line, the text is empty, and crc_prijaty is everything after the first character.
                 int crc_inx = 0;
                 for (int j = 0; j < chars.Count(); j++)
                 {
@@ -1507,16 +1507,16 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                         break;
                     }
                 }
-                crc = (ushort)(crc & 0xffff);
-                // str takes everything after the '|' up to the end of the line.
+                crc = crc & 0xffff;
+                // crc_prijaty takes everything after the '|' up to the end of the line.
                 // SerialPort.ReadLine has already removed the NewLine delimiter. Any trailing '\r'
                 // that is left makes Convert.ToUInt16 throw, and the line is then counted as a
                 // checksum error.
-                string str = result.text_crc.Substring(crc_inx + 1, chars.Count() - 1 - crc_inx);
+                string crc_prijaty = result.text_crc.Substring(crc_inx + 1, chars.Count() - 1 - crc_inx);
                 result.text = result.text_crc.Substring(0, crc_inx);
                 try
                 {
-                    if (Convert.ToUInt16(str) == crc)
+                    if (Convert.ToUInt16(crc_prijaty) == crc)
                     {
                         result.stat = READ_STAT_OK;
                     }
@@ -1532,7 +1532,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             }
             catch (Exception)
             {
-                result.stat = 0;
+                result.stat = READ_STAT_NO_DATA_ERROR;
             }
             return result;
         }

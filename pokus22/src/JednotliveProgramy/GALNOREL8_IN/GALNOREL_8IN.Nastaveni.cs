@@ -27,40 +27,40 @@ public partial class GALNOREL_8IN : Form
         // 0 selects item 1.
         switch (GALNOREL8_IN_Kom.pVstup[radek].fault_stat)
         {
-            case 0:
+            case GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED:
                 cb_fault_stav.SelectedIndex = 1;
                 break;
-            case 1:
+            case GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED:
                 cb_fault_stav.SelectedIndex = 0;
                 break;
         }
 
         switch (GALNOREL8_IN_Kom.pVstup[radek].fault_type)
         {
-            case 0:
+            case GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP:
                 cb_fault_type.SelectedIndex = 0;
                 break;
-            case 1:
+            case GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE:
                 cb_fault_type.SelectedIndex = 1;
                 break;
         }
 
         switch (GALNOREL8_IN_Kom.pVstup[radek].fault_color)
         {
-            case 0:
+            case GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED:
                 cb_fault_color.SelectedIndex = 0;
                 break;
-            case 1:
+            case GALNOREL8_IN_Kom.IN_FAULT_COLOR_YELLOW:
                 cb_fault_color.SelectedIndex = 1;
                 break;
         }
 
         switch (GALNOREL8_IN_Kom.pVstup[radek].fault_acoustic)
         {
-            case 0:
+            case GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_OFF:
                 tog_AkusSig.zaskrtnuto = false;
                 break;
-            case 1:
+            case GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON:
                 tog_AkusSig.zaskrtnuto = true;
                 break;
         }
@@ -100,39 +100,39 @@ public partial class GALNOREL_8IN : Form
         tb_Text_OK.leave();
         tb_TextFA.leave();
         // Reverses the inversion made on load, so list item 0 is stored as 1.
-        var galnoRel8_IN_FA_state = ((cb_fault_stav.SelectedIndex == 0) ? 1 : 0);
-        var num = ((cb_fault_type.SelectedIndex == 0) ? 0 : 1);
-        var num2 = ((cb_fault_color.SelectedIndex == 0) ? 0 : 1);
-        var num3 = (tog_AkusSig.zaskrtnuto ? 1 : 0);
-        int num4;
+        var chybaKdyz = ((cb_fault_stav.SelectedIndex == 0) ? GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED : GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED);
+        var typKvitace = ((cb_fault_type.SelectedIndex == 0) ? GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP : GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE);
+        var barvaChyby = ((cb_fault_color.SelectedIndex == 0) ? GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED : GALNOREL8_IN_Kom.IN_FAULT_COLOR_YELLOW);
+        var akustickySignal = (tog_AkusSig.zaskrtnuto ? GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON : GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_OFF);
+        int zobrazeni;
         // Inverse of the display mapping on load; any other index, including -1 with nothing
         // chosen, is sent as 3.
         switch (cb_io_display.SelectedIndex)
         {
             case 0:
-                num4 = 0;
+                zobrazeni = 0;
                 break;
             case 2:
-                num4 = 1;
+                zobrazeni = 1;
                 break;
             case 1:
-                num4 = 2;
+                zobrazeni = 2;
                 break;
             default:
-                num4 = 3;
+                zobrazeni = 3;
                 break;
         }
 
         // An empty box keeps the current device text, which was shown as the placeholder, so only
         // edited messages change.
-        var text = ((tb_Text_OK.Texts == "" || tb_Text_OK.Texts == null) ? tb_Text_OK.PlaceholderText : tb_Text_OK.Texts);
-        var text2 = ((tb_TextFA.Texts == "" || tb_TextFA.Texts == null) ? tb_TextFA.PlaceholderText : tb_TextFA.Texts);
+        var textOK = ((tb_Text_OK.Texts == "" || tb_Text_OK.Texts == null) ? tb_Text_OK.PlaceholderText : tb_Text_OK.Texts);
+        var textFA = ((tb_TextFA.Texts == "" || tb_TextFA.Texts == null) ? tb_TextFA.PlaceholderText : tb_TextFA.Texts);
         in_id = cbVyberVstup.SelectedIndex;
         // The call is repeated until newINsetting reports success, blocking the UI thread
         // meanwhile; the flag is set only then, so the thread never serves it before the setting
         // is there.
         Cursor.Current = Cursors.WaitCursor;
-        while (!GALNOREL8_IN_Kom.newINsetting(in_id, galnoRel8_IN_FA_state, num, num2, num3, text, text2, num4))
+        while (!GALNOREL8_IN_Kom.newINsetting(in_id, chybaKdyz, typKvitace, barvaChyby, akustickySignal, textOK, textFA, zobrazeni))
         {
         }
         GALNOREL8_IN_Par.pozNoveNastaveni = true;

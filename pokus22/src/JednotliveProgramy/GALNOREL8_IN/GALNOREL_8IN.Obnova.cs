@@ -194,7 +194,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                         // Exactly eight entries are required. With any other count, every input
                         // row keeps the values from the previous pass, so a partly filled list is
                         // never drawn.
-                        if (GALNOREL8_IN_Kom.pVstup.Count((f) => { return true; }) == 8)
+                        if (GALNOREL8_IN_Kom.pVstup.Count == 8)
                         {
                             // The list index picks the row: index 0 drives the IN1 controls and
                             // index 7 drives IN8. Reordering pVstup moves values to different rows
@@ -209,11 +209,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                         // with the sepnuto text. Any other value shows "--". The
                                         // same mapping is repeated in every case below, so change
                                         // all eight together.
-                                        if(GALNOREL8_IN_Kom.pVstup[i].sepnuto == 1)
+                                        if(GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED)
                                         {
                                             IN1_State.Text = rozepnuto;
                                         }
-                                        else if(GALNOREL8_IN_Kom.pVstup[i].sepnuto == 0)
+                                        else if(GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED)
                                         {
                                             IN1_State.Text = sepnuto;
                                         }
@@ -228,7 +228,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                         // any other value gives yellow, for example 1 or 5.
                                         if(GALNOREL8_IN_Kom.pVstup[i].fault == true)
                                         {
-                                            if(GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // Červená
+                                            if(GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // Červená
                                             {
                                                 in_stat1.barva_Mereni = Konstanty.mozneBarvy.červená;
                                             }
@@ -246,11 +246,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                         // closed relay is the fault, as the comments say. Here 0
                                         // shows rozepnuto, 1 shows sepnuto, and anything else
                                         // shows "--".
-                                        if(GALNOREL8_IN_Kom.pVstup[i].fault_stat == 0) // rozepnut - chybou je rozepnutí relé
+                                        if(GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED) // rozepnut - chybou je rozepnutí relé
                                         {
                                             IN1_ChybaKdyz.Text = rozepnuto;
                                         }
-                                        else if(GALNOREL8_IN_Kom.pVstup[i].fault_stat == 1) // sepnut - chybou je sepnutí relé
+                                        else if(GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED) // sepnut - chybou je sepnutí relé
                                         {
                                             IN1_ChybaKdyz.Text = sepnuto;
                                         }
@@ -261,11 +261,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         // Value 1 means manual acknowledgement (deblock) and 0
                                         // means automatic. Any other value shows "--".
-                                        if(GALNOREL8_IN_Kom.pVstup[i].fault_type == 1) // manual, deblock
+                                        if(GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE) // manual, deblock
                                         {
                                             IN1_Kvit.Text = deblock;
                                         }
-                                        else if(GALNOREL8_IN_Kom.pVstup[i].fault_type == 0) // auto  
+                                        else if(GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP) // auto  
                                         {
                                             IN1_Kvit.Text = auto;
                                         }
@@ -282,7 +282,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                         // Unlike the state fields, this has no "--" fallback.
                                         // Every value other than 0 is shown as yellow, for example
                                         // 3 becomes žluta.
-                                        if(GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // červená
+                                        if(GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // červená
                                         {
                                             sbarva = červena;
                                         }
@@ -295,7 +295,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                         // example, fault_color 0 with fault_acoustic 1 gives
                                         // červena + " + SOUND". Any value other than 1 adds
                                         // nothing.
-                                        if(GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == 1) // sound
+                                        if(GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON) // sound
                                         {
                                             sbarva += " + SOUND";
                                         }
@@ -304,11 +304,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                         break;
                                     case 1:
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 1)
+                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED)
                                         {
                                             IN2_State.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 0)
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED)
                                         {
                                             IN2_State.Text = sepnuto;
                                         }
@@ -319,7 +319,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         if (GALNOREL8_IN_Kom.pVstup[i].fault == true)
                                         {
-                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // Červená
+                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // Červená
                                             {
                                                 in_stat2.barva_Mereni = Konstanty.mozneBarvy.červená;
                                             }
@@ -333,11 +333,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             in_stat2.barva_Mereni = Konstanty.mozneBarvy.zelená;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 0) // rozepnut - chybou je rozepnutí relé
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED) // rozepnut - chybou je rozepnutí relé
                                         {
                                             IN2_ChybaKdyz.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 1) // sepnut - chybou je sepnutí relé
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED) // sepnut - chybou je sepnutí relé
                                         {
                                             IN2_ChybaKdyz.Text = sepnuto;
                                         }
@@ -346,11 +346,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             IN2_ChybaKdyz.Text = "--";
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 1) // manual, deblock
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE) // manual, deblock
                                         {
                                             IN2_Kvit.Text = deblock;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 0) // auto  
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP) // auto  
                                         {
                                             IN2_Kvit.Text = auto;
                                         }
@@ -361,7 +361,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         sbarva = String.Empty;
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // červená
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // červená
                                         {
                                             sbarva = červena;
                                         }
@@ -370,7 +370,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             sbarva = žluta;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == 1) // sound
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON) // sound
                                         {
                                             sbarva += " + SOUND";
                                         }
@@ -379,11 +379,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                         break;
                                     case 2:
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 1)
+                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED)
                                         {
                                             IN3_State.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 0)
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED)
                                         {
                                             IN3_State.Text = sepnuto;
                                         }
@@ -394,7 +394,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         if (GALNOREL8_IN_Kom.pVstup[i].fault == true)
                                         {
-                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // Červená
+                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // Červená
                                             {
                                                 in_stat3.barva_Mereni = Konstanty.mozneBarvy.červená;
                                             }
@@ -408,11 +408,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             in_stat3.barva_Mereni = Konstanty.mozneBarvy.zelená;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 0) // rozepnut - chybou je rozepnutí relé
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED) // rozepnut - chybou je rozepnutí relé
                                         {
                                             IN3_ChybaKdyz.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 1) // sepnut - chybou je sepnutí relé
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED) // sepnut - chybou je sepnutí relé
                                         {
                                             IN3_ChybaKdyz.Text = sepnuto;
                                         }
@@ -421,11 +421,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             IN3_ChybaKdyz.Text = "--";
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 1) // manual, deblock
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE) // manual, deblock
                                         {
                                             IN3_Kvit.Text = deblock;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 0) // auto  
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP) // auto  
                                         {
                                             IN3_Kvit.Text = auto;
                                         }
@@ -436,7 +436,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         sbarva = String.Empty;
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // červená
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // červená
                                         {
                                             sbarva = červena;
                                         }
@@ -445,7 +445,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             sbarva = žluta;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == 1) // sound
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON) // sound
                                         {
                                             sbarva += " + SOUND";
                                         }
@@ -454,11 +454,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                         break;
                                     case 3:
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 1)
+                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED)
                                         {
                                             IN4_State.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 0)
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED)
                                         {
                                             IN4_State.Text = sepnuto;
                                         }
@@ -469,7 +469,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         if (GALNOREL8_IN_Kom.pVstup[i].fault == true)
                                         {
-                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // Červená
+                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // Červená
                                             {
                                                 in_stat4.barva_Mereni = Konstanty.mozneBarvy.červená;
                                             }
@@ -483,11 +483,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             in_stat4.barva_Mereni = Konstanty.mozneBarvy.zelená;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 0) // rozepnut - chybou je rozepnutí relé
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED) // rozepnut - chybou je rozepnutí relé
                                         {
                                             IN4_ChybaKdyz.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 1) // sepnut - chybou je sepnutí relé
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED) // sepnut - chybou je sepnutí relé
                                         {
                                             IN4_ChybaKdyz.Text = sepnuto;
                                         }
@@ -496,11 +496,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             IN4_ChybaKdyz.Text = "--";
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 1) // manual, deblock
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE) // manual, deblock
                                         {
                                             IN4_Kvit.Text = deblock;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 0) // auto  
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP) // auto  
                                         {
                                             IN4_Kvit.Text = auto;
                                         }
@@ -511,7 +511,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         sbarva = String.Empty;
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // červená
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // červená
                                         {
                                             sbarva = červena;
                                         }
@@ -520,7 +520,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             sbarva = žluta;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == 1) // sound
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON) // sound
                                         {
                                             sbarva += " + SOUND";
                                         }
@@ -530,11 +530,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                     case 4:
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 1)
+                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED)
                                         {
                                             IN5_State.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 0)
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED)
                                         {
                                             IN5_State.Text = sepnuto;
                                         }
@@ -545,7 +545,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         if (GALNOREL8_IN_Kom.pVstup[i].fault == true)
                                         {
-                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // Červená
+                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // Červená
                                             {
                                                 in_stat5.barva_Mereni = Konstanty.mozneBarvy.červená;
                                             }
@@ -559,11 +559,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             in_stat5.barva_Mereni = Konstanty.mozneBarvy.zelená;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 0) // rozepnut - chybou je rozepnutí relé
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED) // rozepnut - chybou je rozepnutí relé
                                         {
                                             IN5_ChybaKdyz.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 1) // sepnut - chybou je sepnutí relé
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED) // sepnut - chybou je sepnutí relé
                                         {
                                             IN5_ChybaKdyz.Text = sepnuto;
                                         }
@@ -572,11 +572,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             IN5_ChybaKdyz.Text = "--";
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 1) // manual, deblock
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE) // manual, deblock
                                         {
                                             IN5_Kvit.Text = deblock;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 0) // auto  
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP) // auto  
                                         {
                                             IN5_Kvit.Text = auto;
                                         }
@@ -587,7 +587,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         sbarva = String.Empty;
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // červená
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // červená
                                         {
                                             sbarva = červena;
                                         }
@@ -596,7 +596,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             sbarva = žluta;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == 1) // sound
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON) // sound
                                         {
                                             sbarva += " + SOUND";
                                         }
@@ -606,11 +606,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                     case 5:
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 1)
+                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED)
                                         {
                                             IN6_State.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 0)
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED)
                                         {
                                             IN6_State.Text = sepnuto;
                                         }
@@ -621,7 +621,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         if (GALNOREL8_IN_Kom.pVstup[i].fault == true)
                                         {
-                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // Červená
+                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // Červená
                                             {
                                                 in_stat6.barva_Mereni = Konstanty.mozneBarvy.červená;
                                             }
@@ -635,11 +635,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             in_stat6.barva_Mereni = Konstanty.mozneBarvy.zelená;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 0) // rozepnut - chybou je rozepnutí relé
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED) // rozepnut - chybou je rozepnutí relé
                                         {
                                             IN6_ChybaKdyz.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 1) // sepnut - chybou je sepnutí relé
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED) // sepnut - chybou je sepnutí relé
                                         {
                                             IN6_ChybaKdyz.Text = sepnuto;
                                         }
@@ -648,11 +648,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             IN6_ChybaKdyz.Text = "--";
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 1) // manual, deblock
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE) // manual, deblock
                                         {
                                             IN6_Kvit.Text = deblock;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 0) // auto  
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP) // auto  
                                         {
                                             IN6_Kvit.Text = auto;
                                         }
@@ -663,7 +663,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         sbarva = String.Empty;
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // červená
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // červená
                                         {
                                             sbarva = červena;
                                         }
@@ -672,7 +672,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             sbarva = žluta;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == 1) // sound
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON) // sound
                                         {
                                             sbarva += " + SOUND";
                                         }
@@ -682,11 +682,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                     case 6:
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 1)
+                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED)
                                         {
                                             IN7_State.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 0)
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED)
                                         {
                                             IN7_State.Text = sepnuto;
                                         }
@@ -697,7 +697,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         if (GALNOREL8_IN_Kom.pVstup[i].fault == true)
                                         {
-                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // Červená
+                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // Červená
                                             {
                                                 in_stat7.barva_Mereni = Konstanty.mozneBarvy.červená;
                                             }
@@ -711,11 +711,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             in_stat7.barva_Mereni = Konstanty.mozneBarvy.zelená;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 0) // rozepnut - chybou je rozepnutí relé
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED) // rozepnut - chybou je rozepnutí relé
                                         {
                                             IN7_ChybaKdyz.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 1) // sepnut - chybou je sepnutí relé
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED) // sepnut - chybou je sepnutí relé
                                         {
                                             IN7_ChybaKdyz.Text = sepnuto;
                                         }
@@ -724,11 +724,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             IN7_ChybaKdyz.Text = "--";
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 1) // manual, deblock
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE) // manual, deblock
                                         {
                                             IN7_Kvit.Text = deblock;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 0) // auto  
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP) // auto  
                                         {
                                             IN7_Kvit.Text = auto;
                                         }
@@ -739,7 +739,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         sbarva = String.Empty;
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // červená
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // červená
                                         {
                                             sbarva = červena;
                                         }
@@ -748,7 +748,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             sbarva = žluta;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == 1) // sound
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON) // sound
                                         {
                                             sbarva += " + SOUND";
                                         }
@@ -758,11 +758,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                     case 7:
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 1)
+                                        if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_OPENED)
                                         {
                                             IN8_State.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == 0)
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].sepnuto == GALNOREL8_IN_Kom.IN_STAT_CLOSED)
                                         {
                                             IN8_State.Text = sepnuto;
                                         }
@@ -773,7 +773,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         if (GALNOREL8_IN_Kom.pVstup[i].fault == true)
                                         {
-                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // Červená
+                                            if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // Červená
                                             {
                                                 in_stat8.barva_Mereni = Konstanty.mozneBarvy.červená;
                                             }
@@ -787,11 +787,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             in_stat8.barva_Mereni = Konstanty.mozneBarvy.zelená;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 0) // rozepnut - chybou je rozepnutí relé
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_OPENED) // rozepnut - chybou je rozepnutí relé
                                         {
                                             IN8_ChybaKdyz.Text = rozepnuto;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == 1) // sepnut - chybou je sepnutí relé
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_stat == GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED) // sepnut - chybou je sepnutí relé
                                         {
                                             IN8_ChybaKdyz.Text = sepnuto;
                                         }
@@ -800,11 +800,11 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             IN8_ChybaKdyz.Text = "--";
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 1) // manual, deblock
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE) // manual, deblock
                                         {
                                             IN8_Kvit.Text = deblock;
                                         }
-                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == 0) // auto  
+                                        else if (GALNOREL8_IN_Kom.pVstup[i].fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_IMP) // auto  
                                         {
                                             IN8_Kvit.Text = auto;
                                         }
@@ -815,7 +815,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                                         sbarva = String.Empty;
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == 0) // červená
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED) // červená
                                         {
                                             sbarva = červena;
                                         }
@@ -824,7 +824,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                                             sbarva = žluta;
                                         }
 
-                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == 1) // sound
+                                        if (GALNOREL8_IN_Kom.pVstup[i].fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON) // sound
                                         {
                                             sbarva += " + SOUND";
                                         }

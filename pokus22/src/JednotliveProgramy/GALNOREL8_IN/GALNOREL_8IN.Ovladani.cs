@@ -400,9 +400,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             int stav = -1;
             switch (IN1_cb_Test.SelectedIndex)
             {
-                case 0: stav = 0; break;
-                case 1: stav = 1; break;
-                case 2: stav = 2; break;
+                case 0: stav = IN_TEST_OFF; break;
+                case 1: stav = IN_TEST_CLOSED; break;
+                case 2: stav = IN_TEST_OPENED; break;
             }
 
             // The input number is one-based, matching the Deblock handlers.
@@ -414,9 +414,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             int stav = -1;
             switch (IN2_cb_Test.SelectedIndex)
             {
-                case 0: stav = 0; break;
-                case 1: stav = 1; break;
-                case 2: stav = 2; break;
+                case 0: stav = IN_TEST_OFF; break;
+                case 1: stav = IN_TEST_CLOSED; break;
+                case 2: stav = IN_TEST_OPENED; break;
             }
 
             nastavTest(2, stav);
@@ -427,9 +427,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             int stav = -1;
             switch (IN3_cb_Test.SelectedIndex)
             {
-                case 0: stav = 0; break;
-                case 1: stav = 1; break;
-                case 2: stav = 2; break;
+                case 0: stav = IN_TEST_OFF; break;
+                case 1: stav = IN_TEST_CLOSED; break;
+                case 2: stav = IN_TEST_OPENED; break;
             }
 
             nastavTest(3, stav);
@@ -440,9 +440,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             int stav = -1;
             switch (IN4_cb_Test.SelectedIndex)
             {
-                case 0: stav = 0; break;
-                case 1: stav = 1; break;
-                case 2: stav = 2; break;
+                case 0: stav = IN_TEST_OFF; break;
+                case 1: stav = IN_TEST_CLOSED; break;
+                case 2: stav = IN_TEST_OPENED; break;
             }
 
             nastavTest(4, stav);
@@ -454,9 +454,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             int stav = -1;
             switch (IN5_cb_Test.SelectedIndex)
             {
-                case 0: stav = 0; break;
-                case 1: stav = 1; break;
-                case 2: stav = 2; break;
+                case 0: stav = IN_TEST_OFF; break;
+                case 1: stav = IN_TEST_CLOSED; break;
+                case 2: stav = IN_TEST_OPENED; break;
             }
 
             nastavTest(5, stav);
@@ -467,9 +467,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             int stav = -1;
             switch (IN6_cb_Test.SelectedIndex)
             {
-                case 0: stav = 0; break;
-                case 1: stav = 1; break;
-                case 2: stav = 2; break;
+                case 0: stav = IN_TEST_OFF; break;
+                case 1: stav = IN_TEST_CLOSED; break;
+                case 2: stav = IN_TEST_OPENED; break;
             }
 
             nastavTest(6, stav);
@@ -481,9 +481,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             int stav = -1;
             switch (IN7_cb_Test.SelectedIndex)
             {
-                case 0: stav = 0; break;
-                case 1: stav = 1; break;
-                case 2: stav = 2; break;
+                case 0: stav = IN_TEST_OFF; break;
+                case 1: stav = IN_TEST_CLOSED; break;
+                case 2: stav = IN_TEST_OPENED; break;
             }
 
             nastavTest(7, stav);
@@ -494,9 +494,9 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             int stav = -1;
             switch (IN8_cb_Test.SelectedIndex)
             {
-                case 0: stav = 0; break;
-                case 1: stav = 1; break;
-                case 2: stav = 2; break;
+                case 0: stav = IN_TEST_OFF; break;
+                case 1: stav = IN_TEST_CLOSED; break;
+                case 2: stav = IN_TEST_OPENED; break;
             }
 
             nastavTest(8, stav);
