@@ -393,7 +393,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                         byte[] dotazVascii = System.Text.Encoding.ASCII.GetBytes(dotaz);
                         vys.pocetOpak = 0;
                         try
-                        { //try 2
+                        {
                         while (vys.pocetOpak < 6)
                         { //Zkouším to tak dlouho dokud neproskočim, jinak vyhazuji chybu
                             //1. Posílám dotaz
@@ -443,7 +443,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                     case 1: //Formát dotazu = ":REG_UNLOCK:xx\r" kde xx je kontrolní součet //Registry Write remote
                         #region CASE 1 - OTEVŘENÍ
                         try
-                        { //try3
+                        {
                             dotaz = ":REG_UNLOCK:" + "7D" + "\r";
                             dotazVascii = System.Text.Encoding.ASCII.GetBytes(dotaz);
                             serialPort.Write(dotazVascii, 0, dotazVascii.Count());
@@ -514,7 +514,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
             GALNOREL_IFL_DELTA_Par.stav_kom = GALNOREL_IFL_DELTA_Par.state.vycitam_data;
             GALNOREL_IFL_DELTA_Par.reg_vycteny = false;
             try
-            { //try3
+            {
                 string dotaz = ":RRN;" + vys.krok.ToString() + ":";
                 string kontrol = kontrolSoucet(dotaz);
                 string SOUHRN = dotaz + kontrol + "\r";
@@ -528,12 +528,11 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                 string Odpoved = System.Text.Encoding.ASCII.GetString(comBuffer).Trim();
                 if (kontrolSoucetZPET(comBuffer))
                 {
-                    string test = Odpoved;
                     // ";?;b5" is treated as a refused query and counted as a failed attempt for
                     // the same index.
-                    if (test != ";?;b5")
+                    if (Odpoved != ";?;b5")
                     {
-                        ZapisReg(test, vys.krok);
+                        ZapisReg(Odpoved, vys.krok);
                         // vys is passed by reference to the field vysledek, so vysledek.krok and
                         // vys.krok are the same value.
                         GALNOREL_IFL_DELTA_Par.reg_vycitam = vysledek.krok;
@@ -668,11 +667,11 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                 {
                     case 0: //Formát dotazu = ":RWN;X;YY...;ZZ\r" kde X je dotaz na registr R_reset_parm = 304
                         #region CASE 0 -  TOV_SET
-                        IFL_Delta_Reg RParm_der = new IFL_Delta_Reg();
+                        IFL_Delta_Reg R_reset_parm = new IFL_Delta_Reg();
                         for (int i = 0; i < GALNOREL_IFL_DELTA_Par.registry.Count; i++) //Reg write
                         {
-                            RParm_der = GALNOREL_IFL_DELTA_Par.registry[i];
-                            if (RParm_der.NazevReg == "R_reset_parm")
+                            R_reset_parm = GALNOREL_IFL_DELTA_Par.registry[i];
+                            if (R_reset_parm.NazevReg == "R_reset_parm")
                             {
                                 vys.vysledek = false;
                                 vys.hotovo = false;
@@ -685,9 +684,9 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                                 vys.chyba = "Reg_nenalezen";
                             }
                         }
-                        if (RParm_der.NazevReg != null)
+                        if (R_reset_parm.NazevReg != null)
                         {
-                            string dotaz = ":RWN; " + RParm_der.ID_reg.ToString() + ";1;";
+                            string dotaz = ":RWN; " + R_reset_parm.ID_reg.ToString() + ";1;";
                             string kontrol = kontrolSoucet(dotaz);
                             string SOUHRN = dotaz + kontrol + "\r";
                             byte[] dotazVascii = System.Text.Encoding.ASCII.GetBytes(SOUHRN);
@@ -785,7 +784,6 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             R_IFL_rezim = GALNOREL_IFL_DELTA_Par.registry[i];
                             if (R_IFL_rezim.NazevReg == "R_IFL_rezim")
                             {
-                                string d = R_IFL_rezim.NazevReg;
                                 vys.vysledek = false;
                                 vys.hotovo = false;
                                 break;
@@ -840,7 +838,6 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             R_IFL_Ifinis = GALNOREL_IFL_DELTA_Par.registry[i];
                             if (R_IFL_Ifinis.NazevReg == "R_IFL_Ifinis")
                             {
-                                string d = R_IFL_Ifinis.NazevReg;
                                 vys.vysledek = false;
                                 vys.hotovo = false;
                                 break;
@@ -866,9 +863,9 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             string odpoved = System.Text.Encoding.ASCII.GetString(comBuffer).Trim();
                             string[] pole = odpoved.Split(';');
                             //pointer na hodnotu čtení v registru
-                            int a = int.Parse(pole[4]);
-                            string b = a.ToString("X6");
-                            char[] hodnotaIfinis = b.ToCharArray();
+                            int hodnota = int.Parse(pole[4]);
+                            string hodnotaHex = hodnota.ToString("X6");
+                            char[] hodnotaIfinis = hodnotaHex.ToCharArray();
                             vys.krok += 1;
                         }
                         break;
@@ -881,7 +878,6 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             R_IFL_IFault = GALNOREL_IFL_DELTA_Par.registry[i];
                             if (R_IFL_IFault.NazevReg == "R_IFL_IFault")
                             {
-                                string d = R_IFL_IFault.NazevReg;
                                 vys.vysledek = false;
                                 vys.hotovo = false;
                                 break;
@@ -907,14 +903,14 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             string odpoved = System.Text.Encoding.ASCII.GetString(comBuffer).Trim();
                             string[] pole = odpoved.Split(';');
                             //pointer na hodnotu čtení v registru
-                            int a = int.Parse(pole[4]);
+                            int hodnota = int.Parse(pole[4]);
                             // The IFault value is rendered as six hex digits, and digit i belongs
                             // to input i+1, left to right. A digit '1' marks a fault; any other
                             // digit means OK. Example: 65536 is "010000", so only input 2 (index
                             // 1) is faulty.
-                            string b = a.ToString("X6");
-                            char[] hodnotaIFault = b.ToCharArray();
-                            if (b == "000000")
+                            string hodnotaHex = hodnota.ToString("X6");
+                            char[] hodnotaIFault = hodnotaHex.ToCharArray();
+                            if (hodnotaHex == "000000")
                             {
                                 for (int i = 0; i < GALNOREL_IFL_DELTA_Par.vstupy.Count; i++)
                                 {
@@ -945,7 +941,6 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             R_IFL_kanal = GALNOREL_IFL_DELTA_Par.registry[i];
                             if (R_IFL_kanal.NazevReg == "R_IFL_kanal")
                             {
-                                string d = R_IFL_kanal.NazevReg;
                                 break;
                             }
                             else
@@ -969,8 +964,8 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                             string odpoved = System.Text.Encoding.ASCII.GetString(comBuffer).Trim();
                             string[] pole = odpoved.Split(';');
                             //pointer na hodnotu čtení registru channel
-                            int a = Convert.ToInt16(pole[4]);
-                            switch(a)
+                            int kanal = Convert.ToInt16(pole[4]);
+                            switch(kanal)
                             { //Channel
                                 case 1:
                                     GALNOREL_IFL_DELTA_Par.vstupy[0].meri_se = true;
@@ -1013,11 +1008,10 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
         /// and verFW "B". Missing fields throw an exception, which is swallowed, leaving the
         /// identification unset.
         /// </summary>
-        private void identifikace(string dotaz)
+        private void identifikace(string odpoved)
         {
             try
             {
-                string odpoved = dotaz;
                 string[] rozdeleni = odpoved.Split(';');
                 if (rozdeleni[1] == "IFL2")
                 {
@@ -1053,13 +1047,12 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
         {
             byte[] dotazVascii = System.Text.Encoding.ASCII.GetBytes(dotaz);
             int i = 0;
-            int vstupni = 0;
+            int soucet = 0;
             for (i = 0; i < dotazVascii.Length; i++)
             {
-                vstupni = vstupni + dotazVascii[i];
+                soucet = soucet + dotazVascii[i];
             }
-            int Xs = vstupni % 256; //vypočet >E8
-            return Xs.ToString("X2");
+            return (soucet % 256).ToString("X2"); //vypočet >E8
         }
         /// <summary>
         /// Stores one register reply, ";name;type;writability;value". The register's ID is the
@@ -1102,7 +1095,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                     // order. This relies on R_C1_Name being read before R_C2_Name to R_C6_Name.
                     GALNOREL_IFL_DELTA_Par.vstupy.Clear();
                     vstup = "";
-                    pole_char = registr.Hodnota.ToString().ToCharArray();
+                    pole_char = registr.Hodnota.ToCharArray();
                     // A 9-character value has its last character dropped, so "ABCDEFGHX" becomes
                     // "ABCDEFGH". Other lengths are kept whole.
                     if (pole_char.Length == 9)
@@ -1124,7 +1117,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                 else if (registr.NazevReg == "R_C2_Name")
                 {
                     vstup = "";
-                    pole_char = registr.Hodnota.ToString().ToCharArray();
+                    pole_char = registr.Hodnota.ToCharArray();
                     if (pole_char.Length == 9)
                     {
                         kon = pole_char.Length - 1;
@@ -1144,7 +1137,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                 else if (registr.NazevReg == "R_C3_Name")
                 {
                     vstup = "";
-                    pole_char = registr.Hodnota.ToString().ToCharArray();
+                    pole_char = registr.Hodnota.ToCharArray();
                     if (pole_char.Length == 9)
                     {
                         kon = pole_char.Length - 1;
@@ -1164,7 +1157,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                 else if (registr.NazevReg == "R_C4_Name")
                 {
                     vstup = "";
-                    pole_char = registr.Hodnota.ToString().ToCharArray();
+                    pole_char = registr.Hodnota.ToCharArray();
                     if (pole_char.Length == 9)
                     {
                         kon = pole_char.Length - 1;
@@ -1184,7 +1177,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                 else if (registr.NazevReg == "R_C5_Name")
                 {
                     vstup = "";
-                    pole_char = registr.Hodnota.ToString().ToCharArray();
+                    pole_char = registr.Hodnota.ToCharArray();
                     if (pole_char.Length == 9)
                     {
                         kon = pole_char.Length - 1;
@@ -1204,7 +1197,7 @@ namespace KomAlgo.GALNOREL_IFL_DELTA
                 else if (registr.NazevReg == "R_C6_Name")
                 {
                     vstup = "";
-                    pole_char = registr.Hodnota.ToString().ToCharArray();
+                    pole_char = registr.Hodnota.ToCharArray();
                     if (pole_char.Length == 9)
                     {
                         kon = pole_char.Length - 1;
