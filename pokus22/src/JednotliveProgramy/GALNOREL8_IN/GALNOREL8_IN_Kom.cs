@@ -1490,8 +1490,8 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
                 char[] chars = result.text_crc.ToCharArray();
                 uint crc = 0;
-                // If the line has no '|', crc_inx stays 0. The checksum is then the sum of the
-                // whole line, the text is empty, and crc_prijaty is everything after the first character.
+                // If the line has no '|', crc_inx stays 0. The checksum is then the sum of the whole
+                // line, the text is empty, and crc_prijaty is everything after the first character.
                 int crc_inx = 0;
                 for (int j = 0; j < chars.Count(); j++)
                 {
