@@ -66,6 +66,11 @@ namespace pokus22.Tests
                     Assert.Equal(GALNOREL8_IN_Kom.IN_STAT_CLOSED, kom.pVstup[1].sepnuto);
                     Assert.True(kom.pVstup[1].fault);
                     Assert.Equal(GALNOREL8_IN_Kom.IN_FAULT_WHEN_CLOSED, kom.pVstup[1].fault_stat);
+
+                    // As bt_GALNOREL8_Disc_Click: the window then reads "Nepřipojeno".
+                    Par.poz_Ukoncit_kom = true;
+                    Prostredi.Cekej(() => !Par.poz_Ukoncit_kom);
+                    Assert.Equal(Par.state.odpojeno, Par.stav_kom);
                 }
                 finally { Ukonci(); }
             }

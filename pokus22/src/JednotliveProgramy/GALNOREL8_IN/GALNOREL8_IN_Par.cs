@@ -115,8 +115,8 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
 
         
         /// <summary>
-        /// Puts connection details and pending requests back to defaults; the states, step and
-        /// other request flags keep their values.
+        /// Puts connection details and pending requests back to defaults and marks the
+        /// communication disconnected; the step and other request flags keep their values.
         /// </summary>
         public static void resetObjektu()
         {
@@ -125,6 +125,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
             Ident = "--";
             adr_Isol = "--";
             stavRte = false;
+            stav_kom = state.odpojeno;
             
 
             
