@@ -204,6 +204,8 @@ namespace pokus22.Tests
                     Prostredi.Cekej(() => Par.jeChyba);
                     Assert.Equal(ZmenaJazyka.vratJedenText("ChybaVerze", "GALNOREL-8IN"), Par.Chyba_text);
                     Assert.False(Par.dataVyctena);
+                    // No retry cures the version: the thread waits for a new connect.
+                    Prostredi.Cekej(() => !Par.komPripojeno);
                 }
                 finally { Ukonci(); }
             }

@@ -1222,7 +1222,8 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
         /// <summary>
         /// The message is chosen from the error key in vysledek.chyba. Any other key, including
         /// the empty one left by a step that sets none, shows the "Vypadek" text and sends the
-        /// machine back to waiting for a new start. A listed key retries from identifikace instead.
+        /// machine back to waiting for a new start, as "ChybaVerze" does, since no retry cures the
+        /// module's version. Any other listed key retries from identifikace instead.
         /// </summary>
         private void ChybaKomunikace()
         {
@@ -1252,6 +1253,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                     break;
                 case "ChybaVerze":
                     GALNOREL8_IN_Par.Chyba_text = ZmenaJazyka.vratJedenText("ChybaVerze", "GALNOREL-8IN");
+                    poz_reset = true;
                     break;
                 default:
                     GALNOREL8_IN_Par.Chyba_text = ZmenaJazyka.vratJedenText("Vypadek", "GALNOREL-8IN");
