@@ -184,6 +184,8 @@ namespace pokus22.Tests
                     Assert.Contains("8IN-230145", text);
                     Assert.Contains("ROZVADEC", text);
                     Assert.Contains("CERPADLO", text);
+                    // DI_FAULT is the window's "Jen OK".
+                    Assert.Contains(ZmenaJazyka.vratJedenText("JenOK", "Protokol"), text);
                 }
                 finally
                 {

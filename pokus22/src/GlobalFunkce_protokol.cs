@@ -44,7 +44,8 @@ namespace pokus22
                     info.Add(new[] { T("PocetZapisu"), GALNOREL8_IN_Par.PocetZapisu });
                     vstupy.Add(new[] { T("Vstup"), T("Stav"), T("PoruchaPri"), T("Kvitace"), T("Signalizace"), T("Zobrazeni"), T("TextOK"), T("TextFA") });
                     // The values are read as GALNOREL_8IN shows them: state 0 closed, 1 opened;
-                    // fault when 1 closed, 0 opened; -1 (not read yet) as "--".
+                    // fault when 1 closed, 0 opened; -1 (not read yet) as "--"; display 2 only OK,
+                    // 1 only fault.
                     foreach (GALNOREL8_IN_Kom.IN v in GALNOREL8_IN_Par.vstupy)
                     {
                         vstupy.Add(new[] {
@@ -54,7 +55,7 @@ namespace pokus22
                             v.fault_type == GALNOREL8_IN_Kom.IN_FAULT_TYPE_EDGE ? T("Rucni") : T("Auto"),
                             (v.fault_color == GALNOREL8_IN_Kom.IN_FAULT_COLOR_RED ? T("Cervena") : T("Zluta"))
                                 + (v.fault_acoustic == GALNOREL8_IN_Kom.IN_FAULT_ACOUSTIC_ON ? " + " + T("Zvuk") : ""),
-                            v.display == GALNOREL8_IN_Kom.DI_OK ? T("JenOK") : v.display == GALNOREL8_IN_Kom.DI_FAULT ? T("JenFA") : v.display == GALNOREL8_IN_Kom.DI_NO ? T("Nikdy") : T("Vzdy"),
+                            v.display == GALNOREL8_IN_Kom.DI_FAULT ? T("JenOK") : v.display == GALNOREL8_IN_Kom.DI_OK ? T("JenFA") : v.display == GALNOREL8_IN_Kom.DI_NO ? T("Nikdy") : T("Vzdy"),
                             v.msg_ok,
                             v.msg_fault });
                     }
