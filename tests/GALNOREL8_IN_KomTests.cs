@@ -186,6 +186,12 @@ namespace pokus22.Tests
                     Assert.Contains("CERPADLO", text);
                     // DI_FAULT is the window's "Jen OK".
                     Assert.Contains(ZmenaJazyka.vratJedenText("JenOK", "Protokol"), text);
+                    // As bt_GALNOREL8_Disc_Click: the protocol's entries replaced; the thread's, read under its
+                    // lock as the window reads them, keep their ids.
+                    for (int i = 0; i < Par.vstupy.Count; i++)
+                        Par.vstupy[i] = new GALNOREL8_IN_Kom.IN();
+                    lock (kom.pVstup)
+                        Assert.Equal(Enumerable.Range(1, 8), kom.pVstup.Select(v => v.id));
                 }
                 finally
                 {

@@ -1089,7 +1089,7 @@ namespace pokus22.JednotliveProgramy.GALNOREL8_IN
                         // repeats on every pass, with no serial traffic.
                         if (reference_PDF_Protkol.cesta_k_souboru != "")
                         {
-                            GALNOREL8_IN_Par.vstupy = pVstup;
+                            GALNOREL8_IN_Par.vstupy = new List<IN>(pVstup);
                             GlobalProm.export.exportPDF(GALNOREL8_IN_Par.Ident, "GALNOREL8-IN Setter", GALNOREL8_IN_Par.cestaSoubor);
 
                             dalsiKrok(GALNOREL8_IN_Par.krok_algo.vycti_stavVstupu);
